@@ -43,7 +43,7 @@ namespace SeltaVo.Converters
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.seltavo.converters']/class[@name='Unit']/constructor[@name='Unit' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public Unit () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Unit () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

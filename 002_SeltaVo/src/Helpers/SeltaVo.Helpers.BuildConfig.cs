@@ -49,7 +49,7 @@ namespace SeltaVo.Helpers
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.seltavo.helpers']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skipped when a handle already exists, so a Java-created object does not get a second
 			// Java instance.

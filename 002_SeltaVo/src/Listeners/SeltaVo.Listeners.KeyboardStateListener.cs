@@ -42,7 +42,7 @@ namespace SeltaVo.Listeners
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.seltavo.listeners']/class[@name='KeyboardStateListener']/constructor[@name='KeyboardStateListener' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public KeyboardStateListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe KeyboardStateListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

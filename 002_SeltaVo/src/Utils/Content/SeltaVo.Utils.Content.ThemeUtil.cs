@@ -55,7 +55,7 @@ namespace SeltaVo.Utils.Content
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.seltavo.utils.content']/class[@name='ThemeUtil']/constructor[@name='ThemeUtil' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ThemeUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ThemeUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when Java created the object first and is only activating
 			// its managed peer. Going on would create a second Java instance.

@@ -42,7 +42,7 @@ namespace SeltaVo.Utils.Content
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.seltavo.utils.content']/class[@name='TypedValueUtil']/constructor[@name='TypedValueUtil' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public TypedValueUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TypedValueUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
