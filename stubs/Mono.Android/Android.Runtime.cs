@@ -1,34 +1,37 @@
 // Stand-in of the Xamarin.Android runtime (Android.Runtime) for running the bindings here: no registry serves
-// Mono.Android, so this holds the types and members that the bindings use (shared/runtime-surface.cs.txt).
+// Mono.Android, so this holds the types and members that the bindings use (shared/runtime-surface.cs.txt),
+// each a plain call into the JVM that JavaVM (Runtime.cs) runs.
 
 #nullable disable
-#pragma warning disable CS0067, CS0169, CS0649
 
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Xml;
+using Java.Interop;
 
 namespace Android.Runtime
 {
-	// used by: every file. Targets: class, method, ctor, property, property getter, const field.
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property)]
 	public sealed class RegisterAttribute : Attribute
 	{
-		public RegisterAttribute (string name) { }                                       // BroadCastManager.cs:15
-		public RegisterAttribute (string name, string signature, string connector) { }   // FinestWebView.cs:14
-		public bool DoNotGenerateAcw { get; set; }                                        // BroadCastManager.cs:10
+		public RegisterAttribute (string name) { Name = name; }
+		public RegisterAttribute (string name, string signature, string connector) { Name = name; Signature = signature; Connector = connector; }
+		public bool DoNotGenerateAcw { get; set; }
+		internal string Name { get; }
+		internal string Signature { get; }
+		internal string Connector { get; }
 	}
 
 	public enum JniHandleOwnership
 	{
-		DoNotTransfer = 0,     // FinestWebView.cs:67
-		TransferLocalRef = 1,  // FinestWebView.cs:37
+		DoNotTransfer = 0,
+		TransferLocalRef = 1,
 	}
 
-	// Needed as the GetObject<T> constraint and as the JNIEnv.ToLocalJniHandle parameter type.
-	// (Handle is not needed by the project: every interface handle is read via a cast to Java.Lang.Object.)
 	public interface IJavaObject
 	{
 		IntPtr Handle { get; }
@@ -36,74 +39,255 @@ namespace Android.Runtime
 
 	public static class JNIEnv
 	{
-		// FinestWebView.cs:26
-		public static IntPtr NewString (string text) { throw new NotSupportedException (); }
-		// FinestWebView.cs:177 (DoNotTransfer), SeltaVo.Utils.Log.Settings.cs:316 (TransferLocalRef)
-		public static string GetString (IntPtr value, JniHandleOwnership transfer) { throw new NotSupportedException (); }
-		// FinestWebView.cs:41
-		public static void DeleteLocalRef (IntPtr jobject) { }
-		// FinestWebView.cs:70
-		public static IntPtr ToLocalJniHandle (IJavaObject value) { throw new NotSupportedException (); }
-		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) { throw new NotSupportedException (); }
-		// ActivityBuilder.cs:260 (IParcelable[]), VibratorUtil.cs:99 (long[]), ThemeUtil.cs:139 (int[]),
-		// ResourcesUtil.cs:350 (<Java.Lang.Object>), TypefaceUtil.cs:75 (<TextView>)
-		public static IntPtr NewArray<T> (T[] array) { throw new NotSupportedException (); }
-		// ActivityBuilder.cs:272 (IParcelable[]), VibratorUtil.cs:107 (long[]), ThemeUtil.cs:153 (int[]),
-		// ResourcesUtil.cs:364 (<Java.Lang.Object>), TypefaceUtil.cs:88 (<TextView>)
-		public static void CopyArray<T> (IntPtr src, T[] dest) { }
-		// ActivityBuilder.cs:248 (IParcelable[] -> IntPtr)
-		public static void CopyArray<T> (T[] src, IntPtr dest) { }
+		public static IntPtr NewString (string text)
+		{
+			if (text == null)
+				return IntPtr.Zero;
+			var c = JavaVM.Channel;
+			c.Op ('S');
+			c.WriteString (text);
+			c.Await ();
+			return (IntPtr) c.ReadValue ();
+		}
+
+		public static string GetString (IntPtr value, JniHandleOwnership transfer)
+		{
+			if (value == IntPtr.Zero)
+				return null;
+			var c = JavaVM.Channel;
+			c.Op ('G');
+			c.WriteLong ((long) value);
+			c.Await ();
+			var s = c.ReadString ();
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				DeleteLocalRef (value);
+			return s;
+		}
+
+		public static void DeleteLocalRef (IntPtr jobject) => JavaVM.DeleteRef (jobject);
+
+		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : JavaVM.NewRef (value.Handle);
+
+		internal static string Signature (Type t)
+		{
+			if (t == typeof (int)) return "I";
+			if (t == typeof (long)) return "J";
+			if (t == typeof (bool)) return "Z";
+			if (t == typeof (sbyte) || t == typeof (byte)) return "B";
+			if (t == typeof (char)) return "C";
+			if (t == typeof (short)) return "S";
+			if (t == typeof (float)) return "F";
+			if (t == typeof (double)) return "D";
+			if (t == typeof (string)) return "Ljava/lang/String;";
+			if (t.IsArray) return "[" + Signature (t.GetElementType ());
+			var r = t.GetCustomAttribute<RegisterAttribute> (false);
+			return "L" + (r != null && r.Name.Contains ('/') ? r.Name : "java/lang/Object") + ";";
+		}
+
+		/// <summary>A Java value for a C# one: primitives as they are, objects as new local references (listed in temps).</summary>
+		internal static object ToJava (object v, List<IntPtr> temps)
+		{
+			IntPtr r;
+			switch (v) {
+			case null: return IntPtr.Zero;
+			case string s: r = NewString (s); break;
+			case IJavaObject o: r = JavaVM.NewRef (o.Handle); break;
+			case bool or sbyte or char or short or int or long or float or double: return v;
+			default: throw new ArgumentException ("no Java value for " + v.GetType ());
+			}
+			temps.Add (r);
+			return r;
+		}
+
+		static object FromJava (object v, Type t)
+		{
+			if (v is IntPtr p) {
+				if (t == typeof (string))
+					return GetString (p, JniHandleOwnership.TransferLocalRef);
+				return JavaVM.GetObject (p, JniHandleOwnership.TransferLocalRef, t);
+			}
+			return v;
+		}
+
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
+		{
+			if (array_ptr == IntPtr.Zero)
+				return null;
+			var c = JavaVM.Channel;
+			c.Op ('a');
+			c.WriteLong ((long) array_ptr);
+			c.Await ();
+			int n = c.ReadInt ();
+			var raw = new object [n];
+			for (int i = 0; i < n; i++)
+				raw [i] = c.ReadValue ();
+			var a = Array.CreateInstance (element_type, n);
+			for (int i = 0; i < n; i++)
+				a.SetValue (FromJava (raw [i], element_type), i);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				DeleteLocalRef (array_ptr);
+			return a;
+		}
+
+		public static IntPtr NewArray<T> (T[] array)
+		{
+			if (array == null)
+				return IntPtr.Zero;
+			var temps = new List<IntPtr> ();
+			var values = array.Select (v => ToJava (v, temps)).ToList ();
+			var c = JavaVM.Channel;
+			c.Op ('A');
+			c.WriteString (Signature (typeof (T)));
+			c.WriteInt (values.Count);
+			foreach (var v in values)
+				JavaVM.WriteValue (c, v);
+			c.Await ();
+			var r = (IntPtr) c.ReadValue ();
+			temps.ForEach (DeleteLocalRef);
+			return r;
+		}
+
+		public static void CopyArray<T> (IntPtr src, T[] dest)
+		{
+			if (src == IntPtr.Zero || dest == null)
+				return;
+			var a = GetArray (src, JniHandleOwnership.DoNotTransfer, typeof (T));
+			Array.Copy (a, dest, Math.Min (a.Length, dest.Length));
+		}
+
+		public static void CopyArray<T> (T[] src, IntPtr dest)
+		{
+			if (src == null || dest == IntPtr.Zero)
+				return;
+			var temps = new List<IntPtr> ();
+			var values = src.Select (v => ToJava (v, temps)).ToList ();
+			var c = JavaVM.Channel;
+			c.Op ('c');
+			c.WriteLong ((long) dest);
+			c.WriteInt (values.Count);
+			foreach (var v in values)
+				JavaVM.WriteValue (c, v);
+			c.Await ();
+			c.ReadValue ();
+			temps.ForEach (DeleteLocalRef);
+		}
+
+		internal static IntPtr NewList (IEnumerable items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			var temps = new List<IntPtr> ();
+			var values = items.Cast<object> ().Select (v => ToJava (v, temps)).ToList ();
+			var c = JavaVM.Channel;
+			c.Op ('L');
+			c.WriteInt (values.Count);
+			foreach (var v in values)
+				JavaVM.WriteValue (c, v);
+			c.Await ();
+			var r = (IntPtr) c.ReadValue ();
+			temps.ForEach (DeleteLocalRef);
+			return r;
+		}
+
+		/// <summary>A C# value for a Java object: a string for a java.lang.String, else its peer.</summary>
+		internal static object Convert (IntPtr r)
+		{
+			if (r == IntPtr.Zero)
+				return null;
+			var v = JavaVM.GetObject (r, JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object));
+			return v is Java.Lang.String s ? s.ToString () : v;
+		}
 	}
 
 	public static class JNINativeWrapper
 	{
-		// FinestWebView.cs:55
-		public static Delegate CreateDelegate (Delegate dlg) { throw new NotSupportedException (); }
+		public static Delegate CreateDelegate (Delegate dlg) => dlg;
 	}
 
 	public class XAPeerMembers : Java.Interop.JniPeerMembers
 	{
-		// BroadCastManager.cs:585
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
 	}
 
-	public class JavaList
+	/// <summary>A java.util.List seen as an IList: every operation goes to the Java list.</summary>
+	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
+	public class JavaList : Java.Lang.Object, IList
 	{
-		// BroadCastManager.cs:34, ActivityBuilder.cs:294, SparseArrayUtil.cs:62
-		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) { throw new NotSupportedException (); }
-		// BroadCastManager.cs:38, ActivityBuilder.cs:308
-		public static IntPtr ToLocalJniHandle (IList items) { throw new NotSupportedException (); }
+		static readonly JniPeerMembers list = new XAPeerMembers ("java/util/List", typeof (JavaList));
+
+		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+			=> handle == IntPtr.Zero ? null : new JavaList (handle, transfer);
+
+		public static IntPtr ToLocalJniHandle (IList items)
+			=> items is Java.Lang.Object o ? JavaVM.NewRef (o.Handle) : JNIEnv.NewList (items);
+
+		unsafe object Call (string member, params object [] args)
+		{
+			var temps = new List<IntPtr> ();
+			var values = stackalloc JniArgumentValue [Math.Max (1, args.Length)];
+			for (int i = 0; i < args.Length; i++) {
+				var v = args [i] is int n ? n : JNIEnv.ToJava (args [i], temps);
+				values [i] = v is int k ? new JniArgumentValue (k) : new JniArgumentValue ((IntPtr) v);
+			}
+			var r = JavaVM.Invoke ('v', "java/util/List", member, Handle, values);
+			temps.ForEach (JNIEnv.DeleteLocalRef);
+			return r;
+		}
+
+		public int Count => (int) Call ("size.()I");
+		public object this [int index] {
+			get => JNIEnv.Convert ((IntPtr) Call ("get.(I)Ljava/lang/Object;", index));
+			set => JNIEnv.DeleteLocalRef ((IntPtr) Call ("set.(ILjava/lang/Object;)Ljava/lang/Object;", index, value));
+		}
+		public int Add (object value) { Call ("add.(Ljava/lang/Object;)Z", value); return Count - 1; }
+		public void Clear () => Call ("clear.()V");
+		public bool Contains (object value) => (bool) Call ("contains.(Ljava/lang/Object;)Z", value);
+		public int IndexOf (object value) => (int) Call ("indexOf.(Ljava/lang/Object;)I", value);
+		public void Insert (int index, object value) => Call ("add.(ILjava/lang/Object;)V", index, value);
+		public void Remove (object value) => Call ("remove.(Ljava/lang/Object;)Z", value);
+		public void RemoveAt (int index) => JNIEnv.DeleteLocalRef ((IntPtr) Call ("remove.(I)Ljava/lang/Object;", index));
+		public bool IsFixedSize => false;
+		public bool IsReadOnly => false;
+		public bool IsSynchronized => false;
+		public object SyncRoot => this;
+		public void CopyTo (Array array, int index)
+		{
+			for (int i = 0; i < Count; i++)
+				array.SetValue (this [i], index + i);
+		}
+		public IEnumerator GetEnumerator ()
+		{
+			for (int i = 0; i < Count; i++)
+				yield return this [i];
+		}
 	}
 
 	public class JavaList<T>
 	{
-		// BroadCastManager.cs:128
-		public static IntPtr ToLocalJniHandle (IList<T> items) { throw new NotSupportedException (); }
+		public static IntPtr ToLocalJniHandle (IList<T> items) => JavaList.ToLocalJniHandle (items as IList ?? items?.ToList ());
 	}
 
 	public static class CharSequence
 	{
-		// ResourcesUtil.cs:487
-		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) { throw new NotSupportedException (); }
-		// ResourcesUtil.cs:528
-		public static string[] ArrayToStringArray (Java.Lang.ICharSequence[] val) { throw new NotSupportedException (); }
+		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : JavaVM.NewRef (value.Handle);
+
+		public static string[] ArrayToStringArray (Java.Lang.ICharSequence[] val) => val?.Select (v => v?.ToString ()).ToArray ();
 	}
 
 	public class XmlResourceParserReader
 	{
-		// ResourcesUtil.cs:142
 		public static XmlReader FromJniHandle (IntPtr handle, JniHandleOwnership transfer) { throw new NotSupportedException (); }
 	}
 
 	public class XmlReaderResourceParser
 	{
-		// ResourcesUtil.cs:685
 		public static IntPtr ToLocalJniHandle (XmlReader value) { throw new NotSupportedException (); }
 	}
 
 	public class InputStreamInvoker
 	{
-		// ResourcesUtil.cs:638
 		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) { throw new NotSupportedException (); }
 	}
 }

@@ -1,360 +1,384 @@
 // Stand-in of the Xamarin.Android runtime (Android) for running the bindings here: no registry serves
-// Mono.Android, so this holds the types and members that the bindings use (shared/runtime-surface.cs.txt).
+// Mono.Android, so this holds the types and members that the bindings use (shared/runtime-surface.cs.txt):
+// the Android classes the bindings name, each registered under its Java name so that the runtime can wrap a Java object.
 
 #nullable disable
-#pragma warning disable CS0067, CS0169, CS0649
 
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.IO;
-using System.Xml;
+using Android.Runtime;
 
 namespace Android.Accounts
 {
-	// used by: ServiceUtil.cs:113
-	public class AccountManager : Java.Lang.Object { }
+	[Register ("android/accounts/AccountManager", DoNotGenerateAcw = true)]
+	public class AccountManager : Java.Lang.Object { protected AccountManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.App
 {
-	// used by: ActivityBuilder.cs:436/442
-	public class Activity : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:122
-	public class ActivityManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:131
-	public class AlarmManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:140
-	public class AppOpsManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:256
-	public class DownloadManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:313
-	public class KeyguardManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:403
-	public class NotificationManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:448
-	public class SearchManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:520
-	public class UiModeManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:565
-	public class WallpaperManager : Java.Lang.Object { }
+	/// <summary>The app: its Context, and Android's main thread as a SynchronizationContext.</summary>
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public class Application : Android.Content.Context
+	{
+		static readonly Java.Interop.JniPeerMembers bridge = new XAPeerMembers ("mono/android/Bridge", typeof (Application));
+
+		protected Application (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static unsafe Android.Content.Context Context
+			=> Java.Lang.Object.GetObject<Android.Content.Context> (bridge.StaticMethods.InvokeObjectMethod ("getApplication.()Landroid/app/Application;", null).Handle, JniHandleOwnership.TransferLocalRef);
+
+		public static System.Threading.SynchronizationContext SynchronizationContext {
+			get {
+				_ = JavaVM.Channel;
+				return JavaVM.Main;
+			}
+		}
+	}
+
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Android.Content.Context { protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/app/ActivityManager", DoNotGenerateAcw = true)]
+	public class ActivityManager : Java.Lang.Object { protected ActivityManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/app/AlarmManager", DoNotGenerateAcw = true)]
+	public class AlarmManager : Java.Lang.Object { protected AlarmManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/app/AppOpsManager", DoNotGenerateAcw = true)]
+	public class AppOpsManager : Java.Lang.Object { protected AppOpsManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/app/DownloadManager", DoNotGenerateAcw = true)]
+	public class DownloadManager : Java.Lang.Object { protected DownloadManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/app/KeyguardManager", DoNotGenerateAcw = true)]
+	public class KeyguardManager : Java.Lang.Object { protected KeyguardManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/app/NotificationManager", DoNotGenerateAcw = true)]
+	public class NotificationManager : Java.Lang.Object { protected NotificationManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/app/SearchManager", DoNotGenerateAcw = true)]
+	public class SearchManager : Java.Lang.Object { protected SearchManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/app/UiModeManager", DoNotGenerateAcw = true)]
+	public class UiModeManager : Java.Lang.Object { protected UiModeManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/app/WallpaperManager", DoNotGenerateAcw = true)]
+	public class WallpaperManager : Java.Lang.Object { protected WallpaperManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.App.Admin
 {
-	// used by: ServiceUtil.cs:238
-	public class DevicePolicyManager : Java.Lang.Object { }
+	[Register ("android/app/admin/DevicePolicyManager", DoNotGenerateAcw = true)]
+	public class DevicePolicyManager : Java.Lang.Object { protected DevicePolicyManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.App.Job
 {
-	// used by: ServiceUtil.cs:304
-	public class JobScheduler : Java.Lang.Object { }
+	[Register ("android/app/job/JobScheduler", DoNotGenerateAcw = true)]
+	public class JobScheduler : Java.Lang.Object { protected JobScheduler (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.App.Usage
 {
-	// used by: ServiceUtil.cs:385
-	public class NetworkStatsManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:529
-	public class UsageStatsManager : Java.Lang.Object { }
+	[Register ("android/app/usage/NetworkStatsManager", DoNotGenerateAcw = true)]
+	public class NetworkStatsManager : Java.Lang.Object { protected NetworkStatsManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/app/usage/UsageStatsManager", DoNotGenerateAcw = true)]
+	public class UsageStatsManager : Java.Lang.Object { protected UsageStatsManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Appwidget
 {
-	// used by: ServiceUtil.cs:145
-	public class AppWidgetManager : Java.Lang.Object { }
+	[Register ("android/appwidget/AppWidgetManager", DoNotGenerateAcw = true)]
+	public class AppWidgetManager : Java.Lang.Object { protected AppWidgetManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Bluetooth
 {
-	// used by: ServiceUtil.cs:172
-	public class BluetoothManager : Java.Lang.Object { }
+	[Register ("android/bluetooth/BluetoothManager", DoNotGenerateAcw = true)]
+	public class BluetoothManager : Java.Lang.Object { protected BluetoothManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Content
 {
-	// used by: BroadCastManager.cs:68
-	public class BroadcastReceiver : Java.Lang.Object { }
-	// used by: BroadCastManager.cs:118; SeltaVo.Base.cs:99
-	public class Context : Java.Lang.Object { }
-	// used by: BroadCastManager.cs:190; ActivityBuilder.cs:143
-	public class Intent : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:439
-	public class RestrictionsManager : Java.Lang.Object { }
+	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+	public class BroadcastReceiver : Java.Lang.Object { protected BroadcastReceiver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public class Context : Java.Lang.Object { protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public class Intent : Java.Lang.Object { protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/content/RestrictionsManager", DoNotGenerateAcw = true)]
+	public class RestrictionsManager : Java.Lang.Object { protected RestrictionsManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Content.PM
 {
-	// used by: ServiceUtil.cs:322
-	public class LauncherApps : Java.Lang.Object { }
+	[Register ("android/content/pm/LauncherApps", DoNotGenerateAcw = true)]
+	public class LauncherApps : Java.Lang.Object { protected LauncherApps (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Content.Res
 {
-	// used by: ResourcesUtil.cs:654
-	public class AssetFileDescriptor : Java.Lang.Object { }
-	// used by: ResourcesUtil.cs:94; SeltaVo.Base.cs:82
-	public class AssetManager : Java.Lang.Object { }
-	// used by: ResourcesUtil.cs:190
-	public class ColorStateList : Java.Lang.Object { }
-	// used by: ResourcesUtil.cs:103,706; SeltaVo.Base.cs:92
-	public class Configuration : Java.Lang.Object { }
-	// used by: ThemeUtil.cs:136; ResourcesUtil.cs:594
-	public class TypedArray : Java.Lang.Object { }
+	[Register ("android/content/res/AssetFileDescriptor", DoNotGenerateAcw = true)]
+	public class AssetFileDescriptor : Java.Lang.Object { protected AssetFileDescriptor (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
+	public class AssetManager : Java.Lang.Object { protected AssetManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/content/res/ColorStateList", DoNotGenerateAcw = true)]
+	public class ColorStateList : Java.Lang.Object { protected ColorStateList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
+	public class Configuration : Java.Lang.Object { protected Configuration (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/content/res/TypedArray", DoNotGenerateAcw = true)]
+	public class TypedArray : Java.Lang.Object { protected TypedArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Graphics
 {
-	// used by: ResourcesUtil.cs:324
-	public class Movie : Java.Lang.Object { }
-	// used by: TypefaceUtil.cs:48
-	public class Typeface : Java.Lang.Object { }
+	[Register ("android/graphics/Movie", DoNotGenerateAcw = true)]
+	public class Movie : Java.Lang.Object { protected Movie (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
+	public class Typeface : Java.Lang.Object { protected Typeface (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Graphics.Drawables
 {
-	// used by: ThemeUtil.cs:126; ResourcesUtil.cs:235
-	public class Drawable : Java.Lang.Object { }
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	public class Drawable : Java.Lang.Object { protected Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Hardware
 {
-	// used by: ServiceUtil.cs:229
-	public class ConsumerIrManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:457
-	public class SensorManager : Java.Lang.Object { }
+	[Register ("android/hardware/ConsumerIrManager", DoNotGenerateAcw = true)]
+	public class ConsumerIrManager : Java.Lang.Object { protected ConsumerIrManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/hardware/SensorManager", DoNotGenerateAcw = true)]
+	public class SensorManager : Java.Lang.Object { protected SensorManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Hardware.Camera2
 {
-	// used by: ServiceUtil.cs:181
-	public class CameraManager : Java.Lang.Object { }
+	[Register ("android/hardware/camera2/CameraManager", DoNotGenerateAcw = true)]
+	public class CameraManager : Java.Lang.Object { protected CameraManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Hardware.Display
 {
-	// used by: ServiceUtil.cs:247
-	public class DisplayManager : Java.Lang.Object { }
+	[Register ("android/hardware/display/DisplayManager", DoNotGenerateAcw = true)]
+	public class DisplayManager : Java.Lang.Object { protected DisplayManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Hardware.Fingerprints
 {
-	// used by: ServiceUtil.cs:274
-	public class FingerprintManager : Java.Lang.Object { }
+	[Register ("android/hardware/fingerprint/FingerprintManager", DoNotGenerateAcw = true)]
+	public class FingerprintManager : Java.Lang.Object { protected FingerprintManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Hardware.Input
 {
-	// used by: ServiceUtil.cs:286
-	public class InputManager : Java.Lang.Object { }
+	[Register ("android/hardware/input/InputManager", DoNotGenerateAcw = true)]
+	public class InputManager : Java.Lang.Object { protected InputManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Hardware.Usb
 {
-	// used by: ServiceUtil.cs:538
-	public class UsbManager : Java.Lang.Object { }
+	[Register ("android/hardware/usb/UsbManager", DoNotGenerateAcw = true)]
+	public class UsbManager : Java.Lang.Object { protected UsbManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Locations
 {
-	// used by: ServiceUtil.cs:340
-	public class LocationManager : Java.Lang.Object { }
+	[Register ("android/location/LocationManager", DoNotGenerateAcw = true)]
+	public class LocationManager : Java.Lang.Object { protected LocationManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Media
 {
-	// used by: VibratorUtil.cs:81,87
-	public class AudioAttributes : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:154
-	public class AudioManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:358
-	public class MediaRouter : Java.Lang.Object { }
+	[Register ("android/media/AudioAttributes", DoNotGenerateAcw = true)]
+	public class AudioAttributes : Java.Lang.Object { protected AudioAttributes (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/media/AudioManager", DoNotGenerateAcw = true)]
+	public class AudioManager : Java.Lang.Object { protected AudioManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/media/MediaRouter", DoNotGenerateAcw = true)]
+	public class MediaRouter : Java.Lang.Object { protected MediaRouter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Media.Midi
 {
-	// used by: ServiceUtil.cs:376
-	public class MidiManager : Java.Lang.Object { }
+	[Register ("android/media/midi/MidiManager", DoNotGenerateAcw = true)]
+	public class MidiManager : Java.Lang.Object { protected MidiManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Media.Projection
 {
-	// used by: ServiceUtil.cs:349
-	public class MediaProjectionManager : Java.Lang.Object { }
+	[Register ("android/media/projection/MediaProjectionManager", DoNotGenerateAcw = true)]
+	public class MediaProjectionManager : Java.Lang.Object { protected MediaProjectionManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Media.Session
 {
-	// used by: ServiceUtil.cs:367
-	public class MediaSessionManager : Java.Lang.Object { }
+	[Register ("android/media/session/MediaSessionManager", DoNotGenerateAcw = true)]
+	public class MediaSessionManager : Java.Lang.Object { protected MediaSessionManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Media.TV
 {
-	// used by: ServiceUtil.cs:511
-	public class TvInputManager : Java.Lang.Object { }
+	[Register ("android/media/tv/TvInputManager", DoNotGenerateAcw = true)]
+	public class TvInputManager : Java.Lang.Object { protected TvInputManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Net
 {
-	// used by: ServiceUtil.cs:220
-	public class ConnectivityManager : Java.Lang.Object { }
+	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
+	public class ConnectivityManager : Java.Lang.Object { protected ConnectivityManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Net.Nsd
 {
-	// used by: ServiceUtil.cs:412
-	public class NsdManager : Java.Lang.Object { }
+	[Register ("android/net/nsd/NsdManager", DoNotGenerateAcw = true)]
+	public class NsdManager : Java.Lang.Object { protected NsdManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Net.Wifi
 {
-	// used by: ServiceUtil.cs:574
-	public class WifiManager : Java.Lang.Object { }
+	[Register ("android/net/wifi/WifiManager", DoNotGenerateAcw = true)]
+	public class WifiManager : Java.Lang.Object { protected WifiManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Net.Wifi.P2p
 {
-	// used by: ServiceUtil.cs:583
-	public class WifiP2pManager : Java.Lang.Object { }
+	[Register ("android/net/wifi/p2p/WifiP2pManager", DoNotGenerateAcw = true)]
+	public class WifiP2pManager : Java.Lang.Object { protected WifiP2pManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Nfc
 {
-	// used by: ServiceUtil.cs:394
-	public class NfcManager : Java.Lang.Object { }
+	[Register ("android/nfc/NfcManager", DoNotGenerateAcw = true)]
+	public class NfcManager : Java.Lang.Object { protected NfcManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.OS
 {
-	// used by: ServiceUtil.cs:163
-	public class BatteryManager : Java.Lang.Object { }
-	// used by: ActivityBuilder.cs:469,475; ResourcesUtil.cs:664,671
-	public class Bundle : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:265
-	public class DropBoxManager : Java.Lang.Object { }
-	// used by: ActivityBuilder.cs:201,207,218,243,254
-	public interface IParcelable : global::Android.Runtime.IJavaObject { }
-	// used by: ServiceUtil.cs:421
-	public class PowerManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:547
-	public class UserManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:556
-	public class Vibrator : Java.Lang.Object { }
+	[Register ("android/os/BatteryManager", DoNotGenerateAcw = true)]
+	public class BatteryManager : Java.Lang.Object { protected BatteryManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public class Bundle : Java.Lang.Object { protected Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/os/DropBoxManager", DoNotGenerateAcw = true)]
+	public class DropBoxManager : Java.Lang.Object { protected DropBoxManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
+	public interface IParcelable : IJavaObject { }
+	internal sealed class IParcelableInvoker : Java.Lang.Object, IParcelable { public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/os/PowerManager", DoNotGenerateAcw = true)]
+	public class PowerManager : Java.Lang.Object { protected PowerManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/os/UserManager", DoNotGenerateAcw = true)]
+	public class UserManager : Java.Lang.Object { protected UserManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/os/Vibrator", DoNotGenerateAcw = true)]
+	public class Vibrator : Java.Lang.Object { protected Vibrator (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.OS.Storage
 {
-	// used by: ServiceUtil.cs:466
-	public class StorageManager : Java.Lang.Object { }
+	[Register ("android/os/storage/StorageManager", DoNotGenerateAcw = true)]
+	public class StorageManager : Java.Lang.Object { protected StorageManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Print
 {
-	// used by: ServiceUtil.cs:430
-	public class PrintManager : Java.Lang.Object { }
+	[Register ("android/print/PrintManager", DoNotGenerateAcw = true)]
+	public class PrintManager : Java.Lang.Object { protected PrintManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Support.V4.Content
 {
-	// used by: BroadCastManager.cs:51,53
-	public class LocalBroadcastManager : Java.Lang.Object { }
+	[Register ("android/support/v4/content/LocalBroadcastManager", DoNotGenerateAcw = true)]
+	public class LocalBroadcastManager : Java.Lang.Object { protected LocalBroadcastManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Telecom
 {
-	// used by: ServiceUtil.cs:484
-	public class TelecomManager : Java.Lang.Object { }
+	[Register ("android/telecom/TelecomManager", DoNotGenerateAcw = true)]
+	public class TelecomManager : Java.Lang.Object { protected TelecomManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Telephony
 {
-	// used by: ServiceUtil.cs:199
-	public class CarrierConfigManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:475
-	public class SubscriptionManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:493
-	public class TelephonyManager : Java.Lang.Object { }
+	[Register ("android/telephony/CarrierConfigManager", DoNotGenerateAcw = true)]
+	public class CarrierConfigManager : Java.Lang.Object { protected CarrierConfigManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/telephony/SubscriptionManager", DoNotGenerateAcw = true)]
+	public class SubscriptionManager : Java.Lang.Object { protected SubscriptionManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/telephony/TelephonyManager", DoNotGenerateAcw = true)]
+	public class TelephonyManager : Java.Lang.Object { protected TelephonyManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Text
 {
-	// used by: ServiceUtil.cs:208
-	public class ClipboardManager : Java.Lang.Object { }
+	[Register ("android/text/ClipboardManager", DoNotGenerateAcw = true)]
+	public class ClipboardManager : Java.Lang.Object { protected ClipboardManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Util
 {
-	// used by: ResourcesUtil.cs:112,707; SeltaVo.Base.cs:106
-	public class DisplayMetrics : Java.Lang.Object { }
-	// used by: ThemeUtil.cs:136,143; ResourcesUtil.cs:594,604
-	public interface IAttributeSet : global::Android.Runtime.IJavaObject { }
-	// used by: SparseArrayUtil.cs:50,59
-	public class SparseArray : Java.Lang.Object { }
-	// used by: ThemeUtil.cs:212,218; ResourcesUtil.cs:532,538
-	public class TypedValue : Java.Lang.Object { }
+	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
+	public class DisplayMetrics : Java.Lang.Object { protected DisplayMetrics (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
+	public interface IAttributeSet : IJavaObject { }
+	internal sealed class IAttributeSetInvoker : Java.Lang.Object, IAttributeSet { public IAttributeSetInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/util/SparseArray", DoNotGenerateAcw = true)]
+	public class SparseArray : Java.Lang.Object { protected SparseArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/util/TypedValue", DoNotGenerateAcw = true)]
+	public class TypedValue : Java.Lang.Object { protected TypedValue (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Views
 {
-	// used by: WindowManagerUtil.cs:53,60
-	public class Display : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:592,602
-	public interface IWindowManager : global::Android.Runtime.IJavaObject { }
-	// used by: ServiceUtil.cs:331
-	public class LayoutInflater : Java.Lang.Object { }
-	// used by: WindowManagerUtil.cs:65,70
-	public class View : Java.Lang.Object { }
+	[Register ("android/view/Display", DoNotGenerateAcw = true)]
+	public class Display : Java.Lang.Object { protected Display (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/view/WindowManager", DoNotGenerateAcw = true)]
+	public interface IWindowManager : IJavaObject { }
+	internal sealed class IWindowManagerInvoker : Java.Lang.Object, IWindowManager { public IWindowManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
+	public class LayoutInflater : Java.Lang.Object { protected LayoutInflater (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : Java.Lang.Object { protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Views.Accessibility
 {
-	// used by: ServiceUtil.cs:89
-	public class AccessibilityManager : Java.Lang.Object { }
-	// used by: ServiceUtil.cs:190
-	public class CaptioningManager : Java.Lang.Object { }
+	[Register ("android/view/accessibility/AccessibilityManager", DoNotGenerateAcw = true)]
+	public class AccessibilityManager : Java.Lang.Object { protected AccessibilityManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("android/view/accessibility/CaptioningManager", DoNotGenerateAcw = true)]
+	public class CaptioningManager : Java.Lang.Object { protected CaptioningManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Views.InputMethods
 {
-	// used by: ServiceUtil.cs:295
-	public class InputMethodManager : Java.Lang.Object { }
+	[Register ("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
+	public class InputMethodManager : Java.Lang.Object { protected InputMethodManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Views.TextService
 {
-	// used by: ServiceUtil.cs:502
-	public class TextServicesManager : Java.Lang.Object { }
+	[Register ("android/view/textservice/TextServicesManager", DoNotGenerateAcw = true)]
+	public class TextServicesManager : Java.Lang.Object { protected TextServicesManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Widget
 {
-	// used by: TypefaceUtil.cs:68,75,88
-	public class TextView : Java.Lang.Object { }
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public class TextView : Java.Lang.Object { protected TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Content.Res
 {
-	// used by: ThemeUtil.cs:84,88; ResourcesUtil.cs:125,130; SeltaVo.Base.cs:113
+	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
 	public class Resources : Java.Lang.Object
 	{
-		// nested: used by ThemeUtil.cs:228,232; ResourcesUtil.cs:162,168,585,590; SeltaVo.Base.cs:124,127
+		protected Resources (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]
 		public sealed class Theme : Java.Lang.Object
 		{
+			internal Theme (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		}
 	}
 }
 
 namespace Android.Webkit
 {
-	using Android.Runtime;
+	[Register ("android/webkit/WebSettings", DoNotGenerateAcw = true)]
 	public abstract class WebSettings : Java.Lang.Object
 	{
-		// used by: FinestWebView.cs:397,405,413 (GetObject<>, parameter, ((Java.Lang.Object) x).Handle)
+		protected WebSettings (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/webkit/WebSettings$LayoutAlgorithm", DoNotGenerateAcw = true)]
 		public sealed class LayoutAlgorithm : Java.Lang.Enum
 		{
-			internal LayoutAlgorithm (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { } // [stub-only]
+			internal LayoutAlgorithm (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
 	}
 }

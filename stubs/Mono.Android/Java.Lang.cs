@@ -1,99 +1,145 @@
-// Stand-in of the Xamarin.Android runtime (Java.Lang) for running the bindings here: no registry serves
-// Mono.Android, so this holds the types and members that the bindings use (shared/runtime-surface.cs.txt).
+// Stand-in of the Xamarin.Android runtime (Java.Lang, Java.IO) for running the bindings here: no registry serves
+// Mono.Android, so this holds the types and members that the bindings use (shared/runtime-surface.cs.txt),
+// each a plain call into the JVM that Android.Runtime.JavaVM (Runtime.cs) runs.
 
 #nullable disable
-#pragma warning disable CS0067, CS0169, CS0649
 
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.IO;
-using System.Xml;
 
 namespace Java.Lang
 {
 	using Android.Runtime;
 	using Java.Interop;
 
+	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
 	public class Object : IJavaObject, IJavaPeerable, IDisposable
 	{
-		// BroadCastManager.cs:112 (: base (javaReference, transfer)), BroadCastManager.cs:119 (: base (IntPtr.Zero, DoNotTransfer))
-		public Object (IntPtr handle, JniHandleOwnership transfer) { }
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
+		IntPtr handle;
 
-		// Implicit use only: FinestWebView.cs:9 and :11 (partial classes FinestWebView and
-		// FinestWebView.Builder declare no constructor in the files present, so their implicit
+		public Object (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle != IntPtr.Zero)
+				SetHandle (handle, transfer);
+		}
+
 		public Object () { }
 
-		// BroadCastManager.cs:123 (Handle != IntPtr.Zero), FinestWebView.cs:413 ((Java.Lang.Object) x).Handle
-		public IntPtr Handle { get { throw new NotSupportedException (); } }
+		public IntPtr Handle => handle;
 
-		// BroadCastManager.cs:93 (override)
-		public virtual JniPeerMembers JniPeerMembers { get { throw new NotSupportedException (); } }
-		// BroadCastManager.cs:100 (override)
-		protected virtual IntPtr ThresholdClass { get { throw new NotSupportedException (); } }
-		// BroadCastManager.cs:104 (override)
-		protected virtual System.Type ThresholdType { get { throw new NotSupportedException (); } }
+		public virtual JniPeerMembers JniPeerMembers => _members;
+		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected virtual System.Type ThresholdType => _members.ManagedPeerType;
 
-		// BroadCastManager.cs:142
-		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { }
+		/// <summary>Binds this peer to a Java object: it owns the given reference, or a new one (DoNotTransfer).</summary>
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			if (value != IntPtr.Zero && transfer == JniHandleOwnership.DoNotTransfer)
+				value = JavaVM.NewRef (value);
+			handle = value;
+			if (value != IntPtr.Zero)
+				JavaVM.Register (this, value);
+		}
 
-		// FinestWebView.cs:37
-		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject { throw new NotSupportedException (); }
-		// FinestWebView.cs:67
-		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject { throw new NotSupportedException (); }
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+			=> (T) JavaVM.GetObject (handle, transfer, typeof (T));
 
-		// ResourcesUtil.cs:511 (jlo_def?.Dispose () on a Java.Lang.String)
-		public void Dispose () { }
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+			=> GetObject<T> (handle, transfer);
+
+		public void Dispose ()
+		{
+			if (handle == IntPtr.Zero)
+				return;
+			JavaVM.Unregister (this, handle);
+			JavaVM.DeleteRef (handle);
+			handle = IntPtr.Zero;
+		}
+
+		public override unsafe string ToString ()
+			=> handle == IntPtr.Zero ? base.ToString () : JNIEnv.GetString ((IntPtr) JavaVM.Invoke ('v', "java/lang/Object", "toString.()Ljava/lang/String;", handle, null), JniHandleOwnership.TransferLocalRef);
 	}
 
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract class Enum : Object
 	{
-		// BroadCastManager.cs:679, SeltaVo.Enums.LogLevel.cs:109
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	// used by: LogHelper.cs:132 (ctor parameter), :140 ((Java.Lang.Object) clazz).Handle, :1569 GetObject<Java.Lang.Class>
+	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed class Class : Object
 	{
+		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>The Java class of a C# type: its bound class, or for a managed subclass the Java subclass made for it.</summary>
+		public static Class FromType (System.Type type)
+			=> GetObject<Class> (JavaVM.FindClass (JavaVM.JavaClassFor (type)), JniHandleOwnership.TransferLocalRef);
 	}
 
+	/// <summary>A Java exception in C#: its message is the Java throwable's text (class name and message).</summary>
+	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
 	public class Throwable : System.Exception, IJavaObject
 	{
-		// LogHelper.cs:377  ((global::Java.Lang.Throwable) message).Handle
-		public IntPtr Handle { get { throw new NotSupportedException (); } }
+		IntPtr handle;
+
+		protected Throwable (IntPtr handle, JniHandleOwnership transfer)
+		{
+			this.handle = transfer == JniHandleOwnership.DoNotTransfer ? JavaVM.NewRef (handle) : handle;
+		}
+
+		internal string JavaText { get; set; }
+
+		public IntPtr Handle => handle;
+
+		public override string Message => JavaText ?? base.Message;
 	}
 
+	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public class Exception : Throwable
 	{
+		protected Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
+	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
 	public interface ICharSequence : IJavaObject
 	{
 	}
 
+	internal sealed class ICharSequenceInvoker : Object, ICharSequence
+	{
+		public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/String", DoNotGenerateAcw = true)]
 	public sealed class String : Object, ICharSequence
 	{
-		// ResourcesUtil.cs:506
-		public String (string s) { }
+		internal String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public String (string s) : base (JNIEnv.NewString (s), JniHandleOwnership.TransferLocalRef) { }
 	}
 }
 
 namespace Java.IO
 {
-	// FinestWebView.cs:11 (implemented by FinestWebView.Builder)
+	[Android.Runtime.Register ("java/io/Serializable", DoNotGenerateAcw = true)]
 	public interface ISerializable : Android.Runtime.IJavaObject
 	{
+	}
+
+	internal sealed class ISerializableInvoker : Java.Lang.Object, ISerializable
+	{
+		public ISerializableInvoker (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 
 namespace Java.Util
 {
-	// [stub-only] namespace needed by `using Java.Util;` in UnitConverter.cs:13; no type from it is used.
+	// namespace needed by `using Java.Util;` in UnitConverter.cs; no type from it is used.
 	internal static class NamespacePlaceholder { }
 }
 
 namespace Java.Lang.Annotation
 {
-	// [stub-only] namespace needed by `using Java.Lang.Annotation;` in UnitConverter.cs:6; no type from it is used.
+	// namespace needed by `using Java.Lang.Annotation;` in UnitConverter.cs; no type from it is used.
 	internal static class NamespacePlaceholder { }
 }

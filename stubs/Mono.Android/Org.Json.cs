@@ -2,18 +2,14 @@
 // Mono.Android, so this holds the types and members that the bindings use (shared/runtime-surface.cs.txt).
 
 #nullable disable
-#pragma warning disable CS0067, CS0169, CS0649
 
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.IO;
-using System.Xml;
+using Android.Runtime;
 
 namespace Org.Json
 {
-	// LogHelper.cs:487 / Jars.cs:214
-	public class JSONArray : Java.Lang.Object { }
-	// LogHelper.cs:516 / Jars.cs:225
-	public class JSONObject : Java.Lang.Object { }
+	[Register ("org/json/JSONArray", DoNotGenerateAcw = true)]
+	public class JSONArray : Java.Lang.Object { protected JSONArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
+	public class JSONObject : Java.Lang.Object { protected JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }

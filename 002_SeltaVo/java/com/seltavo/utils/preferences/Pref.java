@@ -1,0 +1,5 @@
+package com.seltavo.utils.preferences;
+
+/** Short name of {@link PreferencesUtil}. */
+public class Pref extends PreferencesUtil {
+}

@@ -1,0 +1,4 @@
+package com.seltavo.utils.preferences;
+
+public class PreferencesUtil {
+}

@@ -1,0 +1,5 @@
+package com.seltavo.utils.ui;
+
+/** Short name of {@link KeyboardUtil}. */
+public class Keyboard extends KeyboardUtil {
+}

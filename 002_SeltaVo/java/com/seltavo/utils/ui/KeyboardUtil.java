@@ -1,0 +1,4 @@
+package com.seltavo.utils.ui;
+
+public class KeyboardUtil {
+}

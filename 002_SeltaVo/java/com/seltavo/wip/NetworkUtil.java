@@ -1,0 +1,5 @@
+package com.seltavo.wip;
+
+/** Work in progress: no members yet. */
+public class NetworkUtil {
+}

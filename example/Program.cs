@@ -1,0 +1,29 @@
+// The example app: runs on Android's main thread as an activity would, and prints what the libraries give.
+using System;
+using Android.App;
+using SeltaVo;
+using SeltaVo.Converters;
+using SeltaVo.Enums;
+using SeltaVo.Helpers;
+using SeltaVo.Utils.Content;
+
+Application.SynchronizationContext.Send (_ => {
+	Base.Initialize (Application.Context);
+	Console.WriteLine ($"J1 package context: {Base.Context}, density {Base.DisplayMetrics}");
+	Console.WriteLine ($"J1 configuration: {Base.Configuration}");
+
+	Console.WriteLine ($"J2 16dp = {UnitConverter.DpToPx (16f)}px (float), {UnitConverter.DpToPx (16)}px (int)");
+	Console.WriteLine ($"J2 45px = {UnitConverter.PxToDp (45f)}dp (float), {UnitConverter.PxToDp (45)}dp (int)");
+	Console.WriteLine ($"J2 14sp = {UnitConverter.SpToPx (14f)}px, 28px = {UnitConverter.PxToSp (28)}sp, new Unit (): {new Unit ()}");
+
+	Console.WriteLine ($"J9 10 dp = {TypedValueUtil.ApplyDimension (1, 10f)}px; complex 0x{0x1001:x} -> {TypedValueUtil.ComplexToDimension (0x1001)}px");
+
+	Console.WriteLine ($"J21 BuildConfig {BuildConfig.ApplicationId} {BuildConfig.VersionName} ({BuildConfig.VersionCode}, {BuildConfig.BuildType})");
+	Console.WriteLine ($"J21 LogLevel values: {string.Join (", ", (object []) LogLevel.Values ())}");
+	Console.WriteLine ($"J21 Rotation.FromValue (1) = {Rotation.FromValue (1)}");
+	try {
+		Rotation.ValueOf ("SIDEWAYS");
+	} catch (Java.Lang.Throwable e) {
+		Console.WriteLine ($"J21 Rotation.ValueOf (\"SIDEWAYS\") fails: {e.Message}");
+	}
+}, null);

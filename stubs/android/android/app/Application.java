@@ -1,0 +1,47 @@
+// Stand-in of Android's android.app.Application: the app's Context, built from the app folder
+// (AndroidManifest.xml for the package, res/ and assets/) and the device settings.
+package android.app;
+
+import android.content.Context;
+import android.content.res.AssetManager;
+import android.content.res.Configuration;
+import android.content.res.Resources;
+import android.util.DisplayMetrics;
+import java.io.File;
+import javax.xml.parsers.DocumentBuilderFactory;
+import mono.android.Device;
+import org.w3c.dom.Element;
+
+public class Application extends Context {
+    final String packageName;
+    final Resources resources;
+    Resources.Theme theme;
+
+    public Application() {
+        File manifest = new File(Device.appDir(), "AndroidManifest.xml");
+        String pkg = "app";
+        if (manifest.isFile()) {
+            try {
+                Element root = DocumentBuilderFactory.newInstance().newDocumentBuilder().parse(manifest).getDocumentElement();
+                pkg = root.getAttribute("package");
+            } catch (Exception e) {
+                throw new IllegalStateException("cannot read " + manifest, e);
+            }
+        }
+        packageName = pkg;
+        resources = new Resources(new AssetManager(new File(Device.appDir(), "assets")), DisplayMetrics.fromDevice(), Configuration.fromDevice());
+    }
+
+    @Override public Resources getResources() { return resources; }
+
+    @Override public synchronized Resources.Theme getTheme() {
+        if (theme == null) theme = resources.newTheme();
+        return theme;
+    }
+
+    @Override public AssetManager getAssets() { return resources.getAssets(); }
+
+    @Override public String getPackageName() { return packageName; }
+
+    @Override public Context getApplicationContext() { return this; }
+}
