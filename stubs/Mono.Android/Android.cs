@@ -304,7 +304,15 @@ namespace Android.Text
 namespace Android.Util
 {
 	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
-	public class DisplayMetrics : Java.Lang.Object { protected DisplayMetrics (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class DisplayMetrics : Java.Lang.Object
+	{
+		protected DisplayMetrics (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public float Density => (float) JavaVM.Field (false, "android/util/DisplayMetrics", "density.F", Handle, null);
+		public float ScaledDensity => (float) JavaVM.Field (false, "android/util/DisplayMetrics", "scaledDensity.F", Handle, null);
+		public int WidthPixels => (int) JavaVM.Field (false, "android/util/DisplayMetrics", "widthPixels.I", Handle, null);
+		public int HeightPixels => (int) JavaVM.Field (false, "android/util/DisplayMetrics", "heightPixels.I", Handle, null);
+	}
 	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
 	public interface IAttributeSet : IJavaObject { }
 	internal sealed class IAttributeSetInvoker : Java.Lang.Object, IAttributeSet { public IAttributeSetInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
