@@ -18,6 +18,9 @@ Application.SynchronizationContext.Send (_ => {
 
 	Console.WriteLine ($"J9 10 dp = {TypedValueUtil.ApplyDimension (1, 10f)}px; complex 0x{0x1001:x} -> {TypedValueUtil.ComplexToDimension (0x1001)}px");
 
+	int appName = ResourcesUtil.GetIdentifier ("app_name", "string", "com.seltavo.example");
+	Console.WriteLine ($"J7 string 0x{appName:x8} = \"{ResourcesUtil.GetString (appName)}\", dimen margin = {ResourcesUtil.GetDimension (ResourcesUtil.GetIdentifier ("dimen/margin", null, "com.seltavo.example"))}px");
+
 	Console.WriteLine ($"J21 BuildConfig {BuildConfig.ApplicationId} {BuildConfig.VersionName} ({BuildConfig.VersionCode}, {BuildConfig.BuildType})");
 	Console.WriteLine ($"J21 LogLevel values: {string.Join (", ", (object []) LogLevel.Values ())}");
 	Console.WriteLine ($"J21 Rotation.FromValue (1) = {Rotation.FromValue (1)}");

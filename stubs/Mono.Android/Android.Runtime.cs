@@ -101,6 +101,8 @@ namespace Android.Runtime
 
 		static object FromJava (object v, Type t)
 		{
+			if (v is sbyte sb && t == typeof (byte))
+				return unchecked ((byte) sb);
 			if (v is IntPtr p) {
 				if (t == typeof (string))
 					return GetString (p, JniHandleOwnership.TransferLocalRef);
@@ -276,18 +278,91 @@ namespace Android.Runtime
 		public static string[] ArrayToStringArray (Java.Lang.ICharSequence[] val) => val?.Select (v => v?.ToString ()).ToArray ();
 	}
 
+	/// <summary>The JVM end's own helpers (mono/android/Bridge) that the conversions below use.</summary>
+	static class Bridge
+	{
+		internal static readonly JniPeerMembers members = new XAPeerMembers ("mono/android/Bridge", typeof (Bridge));
+
+		public static unsafe IntPtr Call (string member, params JniArgumentValue [] args)
+		{
+			fixed (JniArgumentValue* p = args)
+				return members.StaticMethods.InvokeObjectMethod (member, p).Handle;
+		}
+	}
+
 	public class XmlResourceParserReader
 	{
-		public static XmlReader FromJniHandle (IntPtr handle, JniHandleOwnership transfer) { throw new NotSupportedException (); }
+		/// <summary>An XmlReader over the XML that the Java parser reads; the parser is closed.</summary>
+		public static XmlReader FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var text = JNIEnv.GetString (Bridge.Call ("readXml.(Landroid/content/res/XmlResourceParser;)Ljava/lang/String;", new JniArgumentValue (handle)), JniHandleOwnership.TransferLocalRef);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JNIEnv.DeleteLocalRef (handle);
+			return XmlReader.Create (new StringReader (text), new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore });
+		}
 	}
 
 	public class XmlReaderResourceParser
 	{
-		public static IntPtr ToLocalJniHandle (XmlReader value) { throw new NotSupportedException (); }
+		/// <summary>A Java parser over the element the reader stands on, standing on its start tag.</summary>
+		public static IntPtr ToLocalJniHandle (XmlReader value)
+		{
+			if (value == null)
+				return IntPtr.Zero;
+			value.MoveToContent ();
+			var text = JNIEnv.NewString (value.ReadOuterXml ());
+			try {
+				return Bridge.Call ("parserFor.(Ljava/lang/String;)Landroid/content/res/XmlResourceParser;", new JniArgumentValue (text));
+			} finally {
+				JNIEnv.DeleteLocalRef (text);
+			}
+		}
 	}
 
-	public class InputStreamInvoker
+	/// <summary>A .NET Stream over a java.io.InputStream; disposing it closes the Java stream.</summary>
+	public class InputStreamInvoker : Stream
 	{
-		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) { throw new NotSupportedException (); }
+		IntPtr handle;
+
+		InputStreamInvoker (IntPtr handle) { this.handle = handle; }
+
+		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			return new InputStreamInvoker (transfer == JniHandleOwnership.TransferLocalRef ? handle : JavaVM.NewRef (handle));
+		}
+
+		public override int Read (byte [] buffer, int offset, int count)
+		{
+			var r = Bridge.Call ("read.(Ljava/io/InputStream;I)[B", new JniArgumentValue (handle), new JniArgumentValue (count));
+			var b = (byte []) JNIEnv.GetArray (r, JniHandleOwnership.TransferLocalRef, typeof (byte));
+			if (b == null)
+				return 0;
+			Array.Copy (b, 0, buffer, offset, b.Length);
+			return b.Length;
+		}
+
+		protected override unsafe void Dispose (bool disposing)
+		{
+			if (handle != IntPtr.Zero) {
+				JavaVM.Invoke ('v', "java/io/InputStream", "close.()V", handle, null);
+				JNIEnv.DeleteLocalRef (handle);
+				handle = IntPtr.Zero;
+			}
+			base.Dispose (disposing);
+		}
+
+		public override bool CanRead => true;
+		public override bool CanSeek => false;
+		public override bool CanWrite => false;
+		public override long Length => throw new NotSupportedException ();
+		public override long Position { get => throw new NotSupportedException (); set => throw new NotSupportedException (); }
+		public override void Flush () { }
+		public override long Seek (long offset, SeekOrigin origin) => throw new NotSupportedException ();
+		public override void SetLength (long value) => throw new NotSupportedException ();
+		public override void Write (byte [] buffer, int offset, int count) => throw new NotSupportedException ();
 	}
 }

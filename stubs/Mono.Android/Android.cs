@@ -113,11 +113,25 @@ namespace Android.Content.Res
 	[Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
 	public class AssetManager : Java.Lang.Object { protected AssetManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/content/res/ColorStateList", DoNotGenerateAcw = true)]
-	public class ColorStateList : Java.Lang.Object { protected ColorStateList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class ColorStateList : Java.Lang.Object
+	{
+		protected ColorStateList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public int DefaultColor => (int) JavaVM.Call ("android/content/res/ColorStateList", "getDefaultColor.()I", Handle);
+	}
 	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
 	public class Configuration : Java.Lang.Object { protected Configuration (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/content/res/TypedArray", DoNotGenerateAcw = true)]
-	public class TypedArray : Java.Lang.Object { protected TypedArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class TypedArray : Java.Lang.Object
+	{
+		protected TypedArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public int Length () => (int) JavaVM.Call ("android/content/res/TypedArray", "length.()I", Handle);
+		public int GetColor (int index, int defValue)
+			=> (int) JavaVM.Call ("android/content/res/TypedArray", "getColor.(II)I", Handle, new Java.Interop.JniArgumentValue (index), new Java.Interop.JniArgumentValue (defValue));
+		public string GetString (int index)
+			=> JNIEnv.GetString ((IntPtr) JavaVM.Call ("android/content/res/TypedArray", "getString.(I)Ljava/lang/String;", Handle, new Java.Interop.JniArgumentValue (index)), JniHandleOwnership.TransferLocalRef);
+	}
 }
 
 namespace Android.Graphics
@@ -247,7 +261,27 @@ namespace Android.OS
 	[Register ("android/os/BatteryManager", DoNotGenerateAcw = true)]
 	public class BatteryManager : Java.Lang.Object { protected BatteryManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public class Bundle : Java.Lang.Object { protected Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class Bundle : Java.Lang.Object
+	{
+		protected Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Bundle () : base (JavaVM.NewObject ("android/os/Bundle", "()V"), JniHandleOwnership.TransferLocalRef) { }
+
+		object Get (string member, string key)
+		{
+			var k = JNIEnv.NewString (key);
+			try {
+				return JavaVM.Call ("android/os/Bundle", member, Handle, new Java.Interop.JniArgumentValue (k));
+			} finally {
+				JNIEnv.DeleteLocalRef (k);
+			}
+		}
+
+		public bool ContainsKey (string key) => (bool) Get ("containsKey.(Ljava/lang/String;)Z", key);
+		public string GetString (string key) => JNIEnv.GetString ((IntPtr) Get ("getString.(Ljava/lang/String;)Ljava/lang/String;", key), JniHandleOwnership.TransferLocalRef);
+		public int GetInt (string key) => (int) Get ("getInt.(Ljava/lang/String;)I", key);
+		public bool GetBoolean (string key) => (bool) Get ("getBoolean.(Ljava/lang/String;)Z", key);
+	}
 	[Register ("android/os/DropBoxManager", DoNotGenerateAcw = true)]
 	public class DropBoxManager : Java.Lang.Object { protected DropBoxManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
@@ -319,7 +353,26 @@ namespace Android.Util
 	[Register ("android/util/SparseArray", DoNotGenerateAcw = true)]
 	public class SparseArray : Java.Lang.Object { protected SparseArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/util/TypedValue", DoNotGenerateAcw = true)]
-	public class TypedValue : Java.Lang.Object { protected TypedValue (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class TypedValue : Java.Lang.Object
+	{
+		protected TypedValue (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public TypedValue () : base (JavaVM.NewObject ("android/util/TypedValue", "()V"), JniHandleOwnership.TransferLocalRef) { }
+
+		public int Data => (int) JavaVM.Field (false, "android/util/TypedValue", "data.I", Handle, null);
+		public int ResourceId => (int) JavaVM.Field (false, "android/util/TypedValue", "resourceId.I", Handle, null);
+		public string CoerceToString () => JNIEnv.GetString ((IntPtr) JavaVM.Call ("android/util/TypedValue", "coerceToString.()Ljava/lang/CharSequence;", Handle), JniHandleOwnership.TransferLocalRef);
+	}
+}
+
+namespace Android.Util
+{
+	public static class Xml
+	{
+		/// <summary>The attributes of the element an XmlReader stands on, as a Java AttributeSet.</summary>
+		public static IAttributeSet AsAttributeSet (System.Xml.XmlReader parser)
+			=> Java.Lang.Object.GetObject<IAttributeSet> (XmlReaderResourceParser.ToLocalJniHandle (parser), JniHandleOwnership.TransferLocalRef);
+	}
 }
 
 namespace Android.Views
@@ -368,10 +421,19 @@ namespace Android.Content.Res
 	{
 		protected Resources (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
+		public string GetString (int id)
+			=> JNIEnv.GetString ((IntPtr) JavaVM.Call ("android/content/res/Resources", "getString.(I)Ljava/lang/String;", Handle, new Java.Interop.JniArgumentValue (id)), JniHandleOwnership.TransferLocalRef);
+
 		[Register ("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]
 		public sealed class Theme : Java.Lang.Object
 		{
 			internal Theme (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
+
+		[Register ("android/content/res/Resources$NotFoundException", DoNotGenerateAcw = true)]
+		public class NotFoundException : Java.Lang.Exception
+		{
+			protected NotFoundException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		}
 	}
 }

@@ -119,6 +119,23 @@ namespace Java.Lang
 	}
 }
 
+namespace Java.Lang
+{
+	using Android.Runtime;
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+	public sealed class Integer : Object
+	{
+		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Integer (int value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			var a = new Java.Interop.JniArgumentValue (value);
+			SetHandle ((IntPtr) JavaVM.Invoke ('s', "java/lang/Integer", "valueOf.(I)Ljava/lang/Integer;", IntPtr.Zero, &a), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+}
+
 namespace Java.IO
 {
 	[Android.Runtime.Register ("java/io/Serializable", DoNotGenerateAcw = true)]

@@ -459,6 +459,22 @@ namespace Android.Runtime
 			return r;
 		}
 
+		/// <summary>A new Java object of a bound class, for the peer constructors an app calls.</summary>
+		public static unsafe IntPtr NewObject (string className, string sig, params JniArgumentValue [] args)
+		{
+			var r = Reserve (className);
+			fixed (JniArgumentValue* p = args)
+				Finish (sig, r, p);
+			return r;
+		}
+
+		/// <summary>An instance method call with arguments, for the peer members an app reads.</summary>
+		public static unsafe object Call (string className, string encoded, IntPtr self, params JniArgumentValue [] args)
+		{
+			fixed (JniArgumentValue* p = args)
+				return Invoke ('v', className, encoded, self, p);
+		}
+
 		public static unsafe void Finish (string sig, IntPtr self, JniArgumentValue* args)
 		{
 			reservedClass.TryRemove (self, out var cls);

@@ -29,13 +29,32 @@ public class Application extends Context {
             }
         }
         packageName = pkg;
-        resources = new Resources(new AssetManager(new File(Device.appDir(), "assets")), DisplayMetrics.fromDevice(), Configuration.fromDevice());
+        resources = Resources.forApp(pkg, new File(Device.appDir(), "res"), new AssetManager(new File(Device.appDir(), "assets")),
+            DisplayMetrics.fromDevice(), Configuration.fromDevice());
+        themeName = themeName(manifest);
+    }
+
+    final String themeName;
+
+    /** The theme named by the manifest's application (android:theme), if any. */
+    static String themeName(File manifest) {
+        if (!manifest.isFile()) return null;
+        try {
+            org.w3c.dom.NodeList l = DocumentBuilderFactory.newInstance().newDocumentBuilder().parse(manifest).getElementsByTagName("application");
+            String t = l.getLength() == 0 ? "" : ((Element) l.item(0)).getAttribute("android:theme");
+            return t.isEmpty() ? null : t;
+        } catch (Exception e) {
+            return null;
+        }
     }
 
     @Override public Resources getResources() { return resources; }
 
     @Override public synchronized Resources.Theme getTheme() {
-        if (theme == null) theme = resources.newTheme();
+        if (theme == null) {
+            theme = resources.newTheme();
+            if (themeName != null) theme.applyStyle(resources.getIdentifier(themeName.substring(1).replace("+", ""), null, packageName), true);
+        }
         return theme;
     }
 

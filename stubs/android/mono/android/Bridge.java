@@ -36,6 +36,25 @@ public final class Bridge {
 
     public static Application getApplication() { return application; }
 
+    /** The XML text of a resource parser, for an XmlReader on the C# side; the parser is closed. */
+    public static String readXml(android.content.res.XmlResourceParser p) {
+        p.close();
+        return ((android.content.res.XmlBlockParser) p).source;
+    }
+
+    /** A resource parser over XML text from C#, standing on its first tag. */
+    public static android.content.res.XmlResourceParser parserFor(String xml) throws Exception {
+        android.content.res.XmlBlockParser p = new android.content.res.XmlBlockParser(xml);
+        while (p.getEventType() != org.xmlpull.v1.XmlPullParser.START_TAG && p.getEventType() != org.xmlpull.v1.XmlPullParser.END_DOCUMENT) p.next();
+        return p;
+    }
+
+    /** Up to max bytes of a stream, or null at its end. */
+    public static byte[] read(InputStream in, int max) throws IOException {
+        byte[] b = in.readNBytes(max);
+        return b.length == 0 && max > 0 ? null : b;
+    }
+
     public static void main(String[] args) throws Exception {
         PrintStream realOut = System.out;
         System.setOut(new PrintStream(new Capture(out), true, StandardCharsets.UTF_8));
