@@ -6,6 +6,7 @@ using SeltaVo.Converters;
 using SeltaVo.Enums;
 using SeltaVo.Helpers;
 using SeltaVo.Utils.Content;
+using SeltaVo.Utils.Log;
 
 Application.SynchronizationContext.Send (_ => {
 	Base.Initialize (Application.Context);
@@ -20,6 +21,8 @@ Application.SynchronizationContext.Send (_ => {
 
 	int appName = ResourcesUtil.GetIdentifier ("app_name", "string", "com.seltavo.example");
 	Console.WriteLine ($"J7 string 0x{appName:x8} = \"{ResourcesUtil.GetString (appName)}\", dimen margin = {ResourcesUtil.GetDimension (ResourcesUtil.GetIdentifier ("dimen/margin", null, "com.seltavo.example"))}px");
+
+	new LogHelper ("Example").ShowThreadInfo (true).Info ("J3 one line logged through a LogHelper");
 
 	Console.WriteLine ($"J21 BuildConfig {BuildConfig.ApplicationId} {BuildConfig.VersionName} ({BuildConfig.VersionCode}, {BuildConfig.BuildType})");
 	Console.WriteLine ($"J21 LogLevel values: {string.Join (", ", (object []) LogLevel.Values ())}");

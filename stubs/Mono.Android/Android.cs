@@ -93,7 +93,13 @@ namespace Android.Content
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
 	public class BroadcastReceiver : Java.Lang.Object { protected BroadcastReceiver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public class Context : Java.Lang.Object { protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class Context : Java.Lang.Object
+	{
+		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Java.IO.File FilesDir
+			=> GetObject<Java.IO.File> ((IntPtr) JavaVM.Call ("android/content/Context", "getFilesDir.()Ljava/io/File;", Handle), JniHandleOwnership.TransferLocalRef);
+	}
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public class Intent : Java.Lang.Object { protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/content/RestrictionsManager", DoNotGenerateAcw = true)]

@@ -98,6 +98,18 @@ namespace Java.Lang
 	public class Exception : Throwable
 	{
 		protected Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Exception (string message) : base (New (message), JniHandleOwnership.TransferLocalRef) { }
+
+		static IntPtr New (string message)
+		{
+			var s = JNIEnv.NewString (message);
+			try {
+				return JavaVM.NewObject ("java/lang/Exception", "(Ljava/lang/String;)V", new Java.Interop.JniArgumentValue (s));
+			} finally {
+				JNIEnv.DeleteLocalRef (s);
+			}
+		}
 	}
 
 	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
@@ -138,6 +150,15 @@ namespace Java.Lang
 
 namespace Java.IO
 {
+	[Android.Runtime.Register ("java/io/File", DoNotGenerateAcw = true)]
+	public class File : Java.Lang.Object
+	{
+		protected File (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public string AbsolutePath
+			=> Android.Runtime.JNIEnv.GetString ((IntPtr) Android.Runtime.JavaVM.Call ("java/io/File", "getAbsolutePath.()Ljava/lang/String;", Handle), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+	}
+
 	[Android.Runtime.Register ("java/io/Serializable", DoNotGenerateAcw = true)]
 	public interface ISerializable : Android.Runtime.IJavaObject
 	{

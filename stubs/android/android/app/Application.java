@@ -63,4 +63,11 @@ public class Application extends Context {
     @Override public String getPackageName() { return packageName; }
 
     @Override public Context getApplicationContext() { return this; }
+
+    /** The app's files folder, in the fresh data folder of this run. */
+    @Override public File getFilesDir() {
+        File f = new File(Device.dataDir(), "files");
+        f.mkdirs();
+        return f;
+    }
 }

@@ -14,4 +14,6 @@ public abstract class Context {
     public abstract String getPackageName();
 
     public abstract Context getApplicationContext();
+
+    public abstract java.io.File getFilesDir();
 }
