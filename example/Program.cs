@@ -7,6 +7,8 @@ using SeltaVo.Enums;
 using SeltaVo.Helpers;
 using SeltaVo.Utils.Content;
 using SeltaVo.Utils.Log;
+using SeltaVo.Utils.Etc;
+using SeltaVo.Utils.Ui;
 
 Application.SynchronizationContext.Send (_ => {
 	Base.Initialize (Application.Context);
@@ -23,6 +25,9 @@ Application.SynchronizationContext.Send (_ => {
 	Console.WriteLine ($"J7 string 0x{appName:x8} = \"{ResourcesUtil.GetString (appName)}\", dimen margin = {ResourcesUtil.GetDimension (ResourcesUtil.GetIdentifier ("dimen/margin", null, "com.seltavo.example"))}px");
 
 	new LogHelper ("Example").ShowThreadInfo (true).Info ("J3 one line logged through a LogHelper");
+
+	Console.WriteLine ($"J10 API 21 required: {ApiLevel.Require (21)}; J14 on the main thread: {ThreadUtil.IsMain}");
+	Console.WriteLine ($"J18 display {DisplayUtil.Width}x{DisplayUtil.Height}, {DisplayUtil.Rotation}, status bar {DisplayUtil.StatusBarHeight}px");
 
 	Console.WriteLine ($"J21 BuildConfig {BuildConfig.ApplicationId} {BuildConfig.VersionName} ({BuildConfig.VersionCode}, {BuildConfig.BuildType})");
 	Console.WriteLine ($"J21 LogLevel values: {string.Join (", ", (object []) LogLevel.Values ())}");

@@ -357,7 +357,15 @@ namespace Android.Util
 	public interface IAttributeSet : IJavaObject { }
 	internal sealed class IAttributeSetInvoker : Java.Lang.Object, IAttributeSet { public IAttributeSetInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/util/SparseArray", DoNotGenerateAcw = true)]
-	public class SparseArray : Java.Lang.Object { protected SparseArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class SparseArray : Java.Lang.Object
+	{
+		protected SparseArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public SparseArray () : base (JavaVM.NewObject ("android/util/SparseArray", "()V"), JniHandleOwnership.TransferLocalRef) { }
+
+		public void Put (int key, Java.Lang.Object value)
+			=> JavaVM.Call ("android/util/SparseArray", "put.(ILjava/lang/Object;)V", Handle, new Java.Interop.JniArgumentValue (key), new Java.Interop.JniArgumentValue (value?.Handle ?? IntPtr.Zero));
+	}
 	[Register ("android/util/TypedValue", DoNotGenerateAcw = true)]
 	public class TypedValue : Java.Lang.Object
 	{
@@ -391,7 +399,12 @@ namespace Android.Views
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
 	public class LayoutInflater : Java.Lang.Object { protected LayoutInflater (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
-	public class View : Java.Lang.Object { protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class View : Java.Lang.Object
+	{
+		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public View (Android.Content.Context context) : this (JavaVM.NewObject ("android/view/View", "(Landroid/content/Context;)V", new Java.Interop.JniArgumentValue (context.Handle)), JniHandleOwnership.TransferLocalRef) { }
+	}
 }
 
 namespace Android.Views.Accessibility
@@ -417,7 +430,17 @@ namespace Android.Views.TextService
 namespace Android.Widget
 {
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
-	public class TextView : Java.Lang.Object { protected TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class TextView : Android.Views.View
+	{
+		protected TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public TextView (Android.Content.Context context) : this (JavaVM.NewObject ("android/widget/TextView", "(Landroid/content/Context;)V", new Java.Interop.JniArgumentValue (context.Handle)), JniHandleOwnership.TransferLocalRef) { }
+
+		public Android.Graphics.Typeface Typeface
+			=> GetObject<Android.Graphics.Typeface> ((IntPtr) JavaVM.Call ("android/widget/TextView", "getTypeface.()Landroid/graphics/Typeface;", Handle), JniHandleOwnership.TransferLocalRef);
+
+		public bool IncludeFontPadding => (bool) JavaVM.Call ("android/widget/TextView", "getIncludeFontPadding.()Z", Handle);
+	}
 }
 
 namespace Android.Content.Res

@@ -3,6 +3,10 @@
 package android.app;
 
 import android.content.Context;
+import android.content.Intent;
+import android.content.pm.PackageManager;
+import android.util.AndroidRuntimeException;
+import android.util.Log;
 import android.content.res.AssetManager;
 import android.content.res.Configuration;
 import android.content.res.Resources;
@@ -13,6 +17,10 @@ import mono.android.Device;
 import org.w3c.dom.Element;
 
 public class Application extends Context {
+    static Application current;
+    final SystemServices services = new SystemServices(this);
+    PackageManager packageManager;
+
     final String packageName;
     final Resources resources;
     Resources.Theme theme;
@@ -32,6 +40,7 @@ public class Application extends Context {
         resources = Resources.forApp(pkg, new File(Device.appDir(), "res"), new AssetManager(new File(Device.appDir(), "assets")),
             DisplayMetrics.fromDevice(), Configuration.fromDevice());
         themeName = themeName(manifest);
+        current = this;
     }
 
     final String themeName;
@@ -69,5 +78,29 @@ public class Application extends Context {
         File f = new File(Device.dataDir(), "files");
         f.mkdirs();
         return f;
+    }
+
+    @Override public Object getSystemService(String name) { return services.get(name); }
+
+    @Override public synchronized PackageManager getPackageManager() {
+        if (packageManager == null) packageManager = new PackageManager(packageName);
+        return packageManager;
+    }
+
+    /** Outside an activity a start needs FLAG_ACTIVITY_NEW_TASK, as on a device. */
+    @Override public void startActivity(Intent intent) {
+        if ((intent.getFlags() & Intent.FLAG_ACTIVITY_NEW_TASK) == 0)
+            throw new AndroidRuntimeException("Calling startActivity() from outside of an Activity context requires the FLAG_ACTIVITY_NEW_TASK flag. Is this really what you want?");
+        logStart(intent, -1, null);
+    }
+
+    /** A started activity, as the device's activity manager logs it. */
+    static void logStart(Intent intent, int requestCode, android.os.Bundle options) {
+        android.os.Bundle extras = intent.getExtras();
+        StringBuilder b = new StringBuilder("START u0 {").append(intent.toShortString()).append('}');
+        if (extras != null) b.append(" extras=").append(new java.util.TreeSet<>(extras.keySet()));
+        if (requestCode >= 0) b.append(" requestCode=").append(requestCode);
+        if (options != null) b.append(" options=").append(new java.util.TreeSet<>(options.keySet()));
+        Log.i("ActivityManager", b.toString());
     }
 }
