@@ -9,6 +9,7 @@ using SeltaVo.Utils.Content;
 using SeltaVo.Utils.Log;
 using SeltaVo.Utils.Etc;
 using SeltaVo.Utils.Ui;
+using SeltaVo.Builders;
 
 Application.SynchronizationContext.Send (_ => {
 	Base.Initialize (Application.Context);
@@ -29,6 +30,8 @@ Application.SynchronizationContext.Send (_ => {
 	Console.WriteLine ($"J10 API 21 required: {ApiLevel.Require (21)}; J14 on the main thread: {ThreadUtil.IsMain}");
 	Console.WriteLine ($"J18 display {DisplayUtil.Width}x{DisplayUtil.Height}, {DisplayUtil.Rotation}, status bar {DisplayUtil.StatusBarHeight}px");
 
+	new ActivityBuilder (Java.Lang.Class.FromType (typeof (MainActivity))).Set ("user", (Java.Lang.Object) new Java.Lang.String ("ann")).Start ();
+
 	Console.WriteLine ($"J21 BuildConfig {BuildConfig.ApplicationId} {BuildConfig.VersionName} ({BuildConfig.VersionCode}, {BuildConfig.BuildType})");
 	Console.WriteLine ($"J21 LogLevel values: {string.Join (", ", (object []) LogLevel.Values ())}");
 	Console.WriteLine ($"J21 Rotation.FromValue (1) = {Rotation.FromValue (1)}");
@@ -38,3 +41,8 @@ Application.SynchronizationContext.Send (_ => {
 		Console.WriteLine ($"J21 Rotation.ValueOf (\"SIDEWAYS\") fails: {e.Message}");
 	}
 }, null);
+
+/// <summary>The example's activity, started by J20.</summary>
+class MainActivity : Activity
+{
+}

@@ -35,7 +35,17 @@ namespace Android.App
 	}
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public class Activity : Android.Content.Context { protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class Activity : Android.Content.Context
+	{
+		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>An activity of the app: a managed subclass gets a Java subclass of android.app.Activity.</summary>
+		public unsafe Activity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (JavaVM.Reserve (JavaVM.JavaClassFor (GetType ())), JniHandleOwnership.TransferLocalRef);
+			JavaVM.Finish ("()V", Handle, null);
+		}
+	}
 	[Register ("android/app/ActivityManager", DoNotGenerateAcw = true)]
 	public class ActivityManager : Java.Lang.Object { protected ActivityManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/app/AlarmManager", DoNotGenerateAcw = true)]
@@ -101,7 +111,49 @@ namespace Android.Content
 			=> GetObject<Java.IO.File> ((IntPtr) JavaVM.Call ("android/content/Context", "getFilesDir.()Ljava/io/File;", Handle), JniHandleOwnership.TransferLocalRef);
 	}
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
-	public class Intent : Java.Lang.Object { protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+	public class Intent : Java.Lang.Object
+	{
+		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		const string Class = "android/content/Intent";
+
+		object Get (string member, string name)
+		{
+			var k = JNIEnv.NewString (name);
+			try {
+				return JavaVM.Call (Class, member, Handle, new Java.Interop.JniArgumentValue (k));
+			} finally {
+				JNIEnv.DeleteLocalRef (k);
+			}
+		}
+
+		public ActivityFlags Flags => (ActivityFlags) (int) JavaVM.Call (Class, "getFlags.()I", Handle);
+		public ComponentName Component => GetObject<ComponentName> ((IntPtr) JavaVM.Call (Class, "getComponent.()Landroid/content/ComponentName;", Handle), JniHandleOwnership.TransferLocalRef);
+		public Android.OS.Bundle Extras => GetObject<Android.OS.Bundle> ((IntPtr) JavaVM.Call (Class, "getExtras.()Landroid/os/Bundle;", Handle), JniHandleOwnership.TransferLocalRef);
+		public bool HasExtra (string name) => (bool) Get ("hasExtra.(Ljava/lang/String;)Z", name);
+		public string GetStringExtra (string name) => JNIEnv.GetString ((IntPtr) Get ("getStringExtra.(Ljava/lang/String;)Ljava/lang/String;", name), JniHandleOwnership.TransferLocalRef);
+	}
+
+	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
+	public sealed class ComponentName : Java.Lang.Object
+	{
+		internal ComponentName (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public string PackageName => JNIEnv.GetString ((IntPtr) JavaVM.Call ("android/content/ComponentName", "getPackageName.()Ljava/lang/String;", Handle), JniHandleOwnership.TransferLocalRef);
+		public string ClassName => JNIEnv.GetString ((IntPtr) JavaVM.Call ("android/content/ComponentName", "getClassName.()Ljava/lang/String;", Handle), JniHandleOwnership.TransferLocalRef);
+	}
+
+	[System.Flags]
+	public enum ActivityFlags
+	{
+		ClearTask = 0x00008000,
+		NoAnimation = 0x00010000,
+		ReorderToFront = 0x00020000,
+		ClearTop = 0x04000000,
+		NewTask = 0x10000000,
+		SingleTop = 0x20000000,
+		NoHistory = 0x40000000,
+	}
 	[Register ("android/content/RestrictionsManager", DoNotGenerateAcw = true)]
 	public class RestrictionsManager : Java.Lang.Object { protected RestrictionsManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
@@ -267,7 +319,7 @@ namespace Android.OS
 	[Register ("android/os/BatteryManager", DoNotGenerateAcw = true)]
 	public class BatteryManager : Java.Lang.Object { protected BatteryManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public class Bundle : Java.Lang.Object
+	public class Bundle : Java.Lang.Object, IParcelable
 	{
 		protected Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 

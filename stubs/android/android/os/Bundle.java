@@ -4,7 +4,7 @@ package android.os;
 import java.io.Serializable;
 import java.util.*;
 
-public final class Bundle {
+public final class Bundle implements Parcelable {
     final Map<String, Object> map = new LinkedHashMap<>();
 
     public Bundle() { }
