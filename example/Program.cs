@@ -10,6 +10,8 @@ using SeltaVo.Utils.Log;
 using SeltaVo.Utils.Etc;
 using SeltaVo.Utils.Ui;
 using SeltaVo.Builders;
+using SeltaVo.FinestWebViewLib;
+using SeltaVo.FinestWebViewLib.Listeners;
 
 Application.SynchronizationContext.Send (_ => {
 	Base.Initialize (Application.Context);
@@ -32,6 +34,12 @@ Application.SynchronizationContext.Send (_ => {
 
 	new ActivityBuilder (Java.Lang.Class.FromType (typeof (MainActivity))).Set ("user", (Java.Lang.Object) new Java.Lang.String ("ann")).Start ();
 
+	var web = new FinestWebView.Builder (Application.Context).WebViewJavaScriptEnabled (true).WebViewMinimumFontSize (12);
+	Console.WriteLine ($"J22 web view builder: {web}");
+	new BroadCastManager (Application.Context, 1, new [] { new TitlePrinter () });
+	BroadCastManager.OnReceivedTitle (Application.Context, 1, "Example page");
+	BroadCastManager.Unregister (Application.Context, 1);
+
 	Console.WriteLine ($"J21 BuildConfig {BuildConfig.ApplicationId} {BuildConfig.VersionName} ({BuildConfig.VersionCode}, {BuildConfig.BuildType})");
 	Console.WriteLine ($"J21 LogLevel values: {string.Join (", ", (object []) LogLevel.Values ())}");
 	Console.WriteLine ($"J21 Rotation.FromValue (1) = {Rotation.FromValue (1)}");
@@ -45,4 +53,10 @@ Application.SynchronizationContext.Send (_ => {
 /// <summary>The example's activity, started by J20.</summary>
 class MainActivity : Activity
 {
+}
+
+/// <summary>A web view listener that prints the titles it receives (J23).</summary>
+class TitlePrinter : WebViewListener
+{
+	public override void OnReceivedTitle (string title) => Console.WriteLine ($"J23 title received: {title}");
 }

@@ -530,6 +530,14 @@ namespace Android.Webkit
 		public sealed class LayoutAlgorithm : Java.Lang.Enum
 		{
 			internal LayoutAlgorithm (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			static LayoutAlgorithm Get (string name)
+				=> GetObject<LayoutAlgorithm> ((IntPtr) JavaVM.Field (false, "android/webkit/WebSettings$LayoutAlgorithm", name + ".Landroid/webkit/WebSettings$LayoutAlgorithm;", IntPtr.Zero, null), JniHandleOwnership.TransferLocalRef);
+
+			public static LayoutAlgorithm Normal => Get ("NORMAL");
+			public static LayoutAlgorithm SingleColumn => Get ("SINGLE_COLUMN");
+			public static LayoutAlgorithm NarrowColumns => Get ("NARROW_COLUMNS");
+			public static LayoutAlgorithm TextAutosizing => Get ("TEXT_AUTOSIZING");
 		}
 	}
 }

@@ -94,9 +94,21 @@ public class Application extends Context {
         logStart(intent, -1, null);
     }
 
+    /** An extra crosses to the activity manager in a parcel: a Serializable one is written as a device writes it. */
+    static void parcel(String key, Object value) {
+        if (!(value instanceof java.io.Serializable) || value instanceof String || value instanceof Number || value instanceof Boolean
+            || value instanceof java.util.Collection || value instanceof Object[] || value instanceof android.os.Parcelable) return;
+        try (java.io.ObjectOutputStream out = new java.io.ObjectOutputStream(new java.io.ByteArrayOutputStream())) {
+            out.writeObject(value);
+        } catch (java.io.IOException e) {
+            throw new RuntimeException("Parcelable encountered IOException writing serializable object (name = " + value.getClass().getName() + ")", e);
+        }
+    }
+
     /** A started activity, as the device's activity manager logs it. */
     static void logStart(Intent intent, int requestCode, android.os.Bundle options) {
         android.os.Bundle extras = intent.getExtras();
+        if (extras != null) for (String key : extras.keySet()) parcel(key, extras.get(key));
         StringBuilder b = new StringBuilder("START u0 {").append(intent.toShortString()).append('}');
         if (extras != null) b.append(" extras=").append(new java.util.TreeSet<>(extras.keySet()));
         if (requestCode >= 0) b.append(" requestCode=").append(requestCode);
