@@ -117,15 +117,7 @@ namespace Android.Content
 
 		const string Class = "android/content/Intent";
 
-		object Get (string member, string name)
-		{
-			var k = JNIEnv.NewString (name);
-			try {
-				return JavaVM.Call (Class, member, Handle, new Java.Interop.JniArgumentValue (k));
-			} finally {
-				JNIEnv.DeleteLocalRef (k);
-			}
-		}
+		object Get (string member, string name) => JavaVM.CallWithString (Class, member, Handle, name);
 
 		public ActivityFlags Flags => (ActivityFlags) (int) JavaVM.Call (Class, "getFlags.()I", Handle);
 		public ComponentName Component => GetObject<ComponentName> ((IntPtr) JavaVM.Call (Class, "getComponent.()Landroid/content/ComponentName;", Handle), JniHandleOwnership.TransferLocalRef);
@@ -325,15 +317,7 @@ namespace Android.OS
 
 		public Bundle () : base (JavaVM.NewObject ("android/os/Bundle", "()V"), JniHandleOwnership.TransferLocalRef) { }
 
-		object Get (string member, string key)
-		{
-			var k = JNIEnv.NewString (key);
-			try {
-				return JavaVM.Call ("android/os/Bundle", member, Handle, new Java.Interop.JniArgumentValue (k));
-			} finally {
-				JNIEnv.DeleteLocalRef (k);
-			}
-		}
+		object Get (string member, string key) => JavaVM.CallWithString ("android/os/Bundle", member, Handle, key);
 
 		public bool ContainsKey (string key) => (bool) Get ("containsKey.(Ljava/lang/String;)Z", key);
 		public string GetString (string key) => JNIEnv.GetString ((IntPtr) Get ("getString.(Ljava/lang/String;)Ljava/lang/String;", key), JniHandleOwnership.TransferLocalRef);

@@ -99,17 +99,7 @@ namespace Java.Lang
 	{
 		protected Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public Exception (string message) : base (New (message), JniHandleOwnership.TransferLocalRef) { }
-
-		static IntPtr New (string message)
-		{
-			var s = JNIEnv.NewString (message);
-			try {
-				return JavaVM.NewObject ("java/lang/Exception", "(Ljava/lang/String;)V", new Java.Interop.JniArgumentValue (s));
-			} finally {
-				JNIEnv.DeleteLocalRef (s);
-			}
-		}
+		public Exception (string message) : base (JavaVM.NewWithString ("java/lang/Exception", message), JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]

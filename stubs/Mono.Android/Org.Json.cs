@@ -13,33 +13,13 @@ namespace Org.Json
 	{
 		protected JSONArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public JSONArray (string json) : base (New (json), JniHandleOwnership.TransferLocalRef) { }
-
-		static IntPtr New (string json)
-		{
-			var s = JNIEnv.NewString (json);
-			try {
-				return JavaVM.NewObject ("org/json/JSONArray", "(Ljava/lang/String;)V", new Java.Interop.JniArgumentValue (s));
-			} finally {
-				JNIEnv.DeleteLocalRef (s);
-			}
-		}
+		public JSONArray (string json) : base (JavaVM.NewWithString ("org/json/JSONArray", json), JniHandleOwnership.TransferLocalRef) { }
 	}
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
 	public class JSONObject : Java.Lang.Object
 	{
 		protected JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public JSONObject (string json) : base (New (json), JniHandleOwnership.TransferLocalRef) { }
-
-		static IntPtr New (string json)
-		{
-			var s = JNIEnv.NewString (json);
-			try {
-				return JavaVM.NewObject ("org/json/JSONObject", "(Ljava/lang/String;)V", new Java.Interop.JniArgumentValue (s));
-			} finally {
-				JNIEnv.DeleteLocalRef (s);
-			}
-		}
+		public JSONObject (string json) : base (JavaVM.NewWithString ("org/json/JSONObject", json), JniHandleOwnership.TransferLocalRef) { }
 	}
 }

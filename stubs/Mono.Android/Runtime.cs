@@ -475,6 +475,23 @@ namespace Android.Runtime
 				return Invoke ('v', className, encoded, self, p);
 		}
 
+		/// <summary>A call or a constructor with one string argument, made as a temporary Java string.</summary>
+		static object WithString (string text, Func<JniArgumentValue, object> call)
+		{
+			var s = Android.Runtime.JNIEnv.NewString (text);
+			try {
+				return call (new JniArgumentValue (s));
+			} finally {
+				DeleteRef (s);
+			}
+		}
+
+		public static IntPtr NewWithString (string className, string text)
+			=> (IntPtr) WithString (text, a => NewObject (className, "(Ljava/lang/String;)V", a));
+
+		public static object CallWithString (string className, string encoded, IntPtr self, string text)
+			=> WithString (text, a => Call (className, encoded, self, a));
+
 		public static unsafe void Finish (string sig, IntPtr self, JniArgumentValue* args)
 		{
 			reservedClass.TryRemove (self, out var cls);

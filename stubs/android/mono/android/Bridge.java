@@ -492,7 +492,7 @@ public final class Bridge {
         Files.writeString(file, src.toString());
         JavaCompiler jc = ToolProvider.getSystemJavaCompiler();
         StringWriter diag = new StringWriter();
-        List<String> opts = List.of("-cp", System.getProperty("java.class.path") + File.pathSeparator + generatedPath(), "-d", dir.toString(), "-nowarn");
+        List<String> opts = List.of("-cp", System.getProperty("java.class.path"), "-d", dir.toString(), "-nowarn");
         boolean ok = jc.getTask(diag, null, null, opts, null, jc.getStandardFileManager(null, null, null).getJavaFileObjects(file.toFile())).call();
         if (!ok) throw new IllegalStateException("cannot generate " + genName + ":\n" + diag + src);
         ClassLoader parent = base.getClassLoader() != null ? base.getClassLoader() : Bridge.class.getClassLoader();
@@ -501,15 +501,6 @@ public final class Bridge {
         generated.put(genName, c);
         begin('R');
         writeObject(c);
-    }
-
-    static String generatedPath() {
-        StringBuilder b = new StringBuilder();
-        for (Class<?> c : generated.values()) {
-            try { b.append(Paths.get(c.getProtectionDomain().getCodeSource().getLocation().toURI())).append(File.pathSeparator); }
-            catch (Exception e) { /* skip */ }
-        }
-        return b.toString();
     }
 
     static String boxed(Class<?> p) {
