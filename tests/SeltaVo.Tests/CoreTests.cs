@@ -107,6 +107,7 @@ namespace SeltaVo.Tests
 			Assert.StartsWith ("com.seltavo.utils.preferences.Pref@", new SeltaVo.Utils.Preferences.Pref ().ToString ());
 			Assert.StartsWith ("com.seltavo.utils.ui.Keyboard@", new SeltaVo.Utils.Ui.Keyboard ().ToString ());
 			Assert.StartsWith ("com.seltavo.wip.Validator@", new SeltaVo.Wip.Validator ().ToString ());
+			Assert.StartsWith ("com.seltavo.utils.log.L@", new SeltaVo.Utils.Log.L ().ToString ());
 			var l = new Listener ();
 			Assert.StartsWith ("mono_gen.", l.ToString ());
 			l.OnStateChanged (120, true);
