@@ -56,6 +56,7 @@ public final class Bridge {
     }
 
     public static void main(String[] args) throws Exception {
+        ProcessHandle.current().parent().ifPresent(p -> p.onExit().thenRun(() -> System.exit(0)));
         PrintStream realOut = System.out;
         System.setOut(new PrintStream(new Capture(out), true, StandardCharsets.UTF_8));
         System.setErr(new PrintStream(new Capture(err), true, StandardCharsets.UTF_8));
