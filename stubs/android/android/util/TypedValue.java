@@ -74,8 +74,29 @@ public class TypedValue {
 
     public float getFraction(float base, float pbase) { return complexToFraction(data, base, pbase); }
 
+    private static final String[] DIMENSION_UNITS = { "px", "dip", "sp", "pt", "in", "mm" };
+    private static final String[] FRACTION_UNITS = { "%", "%p" };
+
+    /** The value as text, as Android writes each type. */
     public final CharSequence coerceToString() {
-        return type == TYPE_STRING ? string : type == TYPE_NULL ? null : String.valueOf(data);
+        switch (type) {
+            case TYPE_NULL: return null;
+            case TYPE_STRING: return string;
+            case TYPE_REFERENCE: return "@" + data;
+            case TYPE_ATTRIBUTE: return "?" + data;
+            case TYPE_FLOAT: return Float.toString(getFloat());
+            case TYPE_DIMENSION: return complexToFloat(data) + unit(DIMENSION_UNITS, data);
+            case TYPE_FRACTION: return complexToFloat(data) * 100 + unit(FRACTION_UNITS, data);
+            case TYPE_INT_HEX: return "0x" + Integer.toHexString(data);
+            case TYPE_INT_BOOLEAN: return data != 0 ? "true" : "false";
+        }
+        if (type >= TYPE_INT_COLOR_ARGB8 && type <= TYPE_INT_COLOR_RGB8) return "#" + String.format("%08x", data);
+        return String.valueOf(data);
+    }
+
+    private static String unit(String[] units, int data) {
+        int u = (data >> COMPLEX_UNIT_SHIFT) & COMPLEX_UNIT_MASK;
+        return u < units.length ? units[u] : "";
     }
 
     @Override public String toString() {
