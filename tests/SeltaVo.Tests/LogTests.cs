@@ -103,7 +103,7 @@ namespace SeltaVo.Tests
 			Assert.Equal ("D/Fmt: [\nD/Fmt:     {\nD/Fmt:         \"b\": true\nD/Fmt:     }\nD/Fmt: ]\n", App.Output (() => log.Json ("[{\"b\":true}]")));
 			Assert.StartsWith ("E/Fmt: Invalid Json", App.Output (() => log.Json ("{oops")));
 			var xml = App.Output (() => log.Xml (LogLevel.Info, "<a><b>1</b></a>"));
-			Assert.Contains ("I/Fmt: <a>\nI/Fmt:   <b>1</b>\nI/Fmt: </a>\n", xml);
+			Assert.Equal ("I/Fmt: <a>\nI/Fmt:   <b>1</b>\nI/Fmt: </a>\n", xml);
 			Assert.StartsWith ("E/Fmt: Invalid Xml", App.Output (() => log.Xml ("<a>")));
 		}
 

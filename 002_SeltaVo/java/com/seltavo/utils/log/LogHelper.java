@@ -92,10 +92,11 @@ public class LogHelper {
             org.w3c.dom.Document doc = db.parse(new org.xml.sax.InputSource(new StringReader(xml.trim())));
             Transformer t = TransformerFactory.newInstance().newTransformer();
             t.setOutputProperty(OutputKeys.INDENT, "yes");
+            t.setOutputProperty(OutputKeys.OMIT_XML_DECLARATION, "yes");
             t.setOutputProperty("{http://xml.apache.org/xslt}indent-amount", "2");
             StringWriter out = new StringWriter();
             t.transform(new javax.xml.transform.dom.DOMSource(doc), new StreamResult(out));
-            log(logLevel, out.toString().replaceFirst(">", ">\n").trim());
+            log(logLevel, out.toString().trim());
         } catch (Exception e) {
             log(LogLevel.ERROR, "Invalid Xml: " + e.getMessage());
         }
