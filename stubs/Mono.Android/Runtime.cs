@@ -61,11 +61,13 @@ namespace Android.Runtime
 		public void Flush () => stream.Flush ();
 
 		// ---- reading
-		void Fill (int n)
+		void Fill (int n) => Fill (buf, n);
+
+		void Fill (byte [] b, int n)
 		{
 			int got = 0;
 			while (got < n) {
-				int k = stream.Read (buf, got, n - got);
+				int k = stream.Read (b, got, n - got);
 				if (k <= 0)
 					throw new IOException ("the Java VM closed the connection");
 				got += k;
@@ -86,13 +88,7 @@ namespace Android.Runtime
 			if (n < 0)
 				return null;
 			var b = new byte [n];
-			int got = 0;
-			while (got < n) {
-				int k = stream.Read (b, got, n - got);
-				if (k <= 0)
-					throw new IOException ("the Java VM closed the connection");
-				got += k;
-			}
+			Fill (b, n);
 			return Encoding.UTF8.GetString (b);
 		}
 
