@@ -153,7 +153,8 @@ public final class Bridge {
         return o;
     }
 
-    void writeObject(Object o) throws IOException {
+    /** Writes an object as a new reference (with its identity and class) and gives that reference. */
+    long writeObject(Object o) throws IOException {
         os.writeByte('L');
         long r = newRef(o);
         os.writeLong(r);
@@ -161,6 +162,7 @@ public final class Bridge {
             os.writeLong(objId(o));
             writeString(o.getClass().getName());
         }
+        return r;
     }
 
     void writeValue(char t, Object v) throws IOException {
@@ -179,7 +181,10 @@ public final class Bridge {
     }
 
     Object readValue() throws IOException {
-        int t = in.readByte();
+        return readValue(in.readByte());
+    }
+
+    Object readValue(int t) throws IOException {
         switch (t) {
             case 'V': return null;
             case 'Z': return in.readBoolean();
@@ -544,34 +549,18 @@ public final class Bridge {
             b.os.writeLong(me);
             for (int i = 0; i < args.length; i++) {
                 char k = ts.get(i).charAt(0);
-                if (k == 'L' || k == '[') {
-                    long r = newRef(args[i]);
-                    temps.add(r);
-                    b.os.writeByte('L');
-                    b.os.writeLong(r);
-                    if (r != 0) { b.os.writeLong(objId(args[i])); b.writeString(args[i].getClass().getName()); }
-                } else b.writeValue(k, args[i]);
+                if (k == 'L' || k == '[') temps.add(b.writeObject(args[i]));
+                else b.writeValue(k, args[i]);
             }
             b.os.flush();
             b.serve(true);
             if (b.pendingOp == 'E') throw new RuntimeException(b.readString());
-            long r = 0;
-            Object v;
             int tag = b.in.readByte();
-            switch (tag) {
-                case 'L': r = b.in.readLong(); v = deref(r); refs.remove(r); break;
-                case 'V': v = null; break;
-                case 'Z': v = b.in.readBoolean(); break;
-                case 'I': v = b.in.readInt(); break;
-                case 'J': v = b.in.readLong(); break;
-                case 'F': v = b.in.readFloat(); break;
-                case 'D': v = b.in.readDouble(); break;
-                case 'B': v = b.in.readByte(); break;
-                case 'C': v = b.in.readChar(); break;
-                case 'S': v = b.in.readShort(); break;
-                default: throw new IOException("bad value tag " + tag);
-            }
-            return v;
+            if (tag != 'L') return b.readValue(tag);
+            // the returned reference is a local one of the C# frame, freed when the callback returns
+            long r = b.in.readLong();
+            temps.add(r);
+            return deref(r);
         } catch (IOException e) {
             throw new UncheckedIOException(e);
         } finally {
