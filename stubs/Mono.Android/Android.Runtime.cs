@@ -131,23 +131,25 @@ namespace Android.Runtime
 			return a;
 		}
 
-		public static IntPtr NewArray<T> (T[] array)
+		/// <summary>A request that carries C# values as Java ones (the temporary references are freed after it).</summary>
+		static object SendValues (char op, Action<Channel> head, IEnumerable items)
 		{
-			if (array == null)
-				return IntPtr.Zero;
 			var temps = new List<IntPtr> ();
-			var values = array.Select (v => ToJava (v, temps)).ToList ();
+			var values = items.Cast<object> ().Select (v => ToJava (v, temps)).ToList ();
 			var c = JavaVM.Channel;
-			c.Op ('A');
-			c.WriteString (Signature (typeof (T)));
+			c.Op (op);
+			head (c);
 			c.WriteInt (values.Count);
 			foreach (var v in values)
 				JavaVM.WriteValue (c, v);
 			c.Await ();
-			var r = (IntPtr) c.ReadValue ();
+			var r = c.ReadValue ();
 			temps.ForEach (DeleteLocalRef);
 			return r;
 		}
+
+		public static IntPtr NewArray<T> (T[] array)
+			=> array == null ? IntPtr.Zero : (IntPtr) SendValues ('A', c => c.WriteString (Signature (typeof (T))), array);
 
 		public static void CopyArray<T> (IntPtr src, T[] dest)
 		{
@@ -161,35 +163,11 @@ namespace Android.Runtime
 		{
 			if (src == null || dest == IntPtr.Zero)
 				return;
-			var temps = new List<IntPtr> ();
-			var values = src.Select (v => ToJava (v, temps)).ToList ();
-			var c = JavaVM.Channel;
-			c.Op ('c');
-			c.WriteLong ((long) dest);
-			c.WriteInt (values.Count);
-			foreach (var v in values)
-				JavaVM.WriteValue (c, v);
-			c.Await ();
-			c.ReadValue ();
-			temps.ForEach (DeleteLocalRef);
+			SendValues ('c', c => c.WriteLong ((long) dest), src);
 		}
 
 		internal static IntPtr NewList (IEnumerable items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			var temps = new List<IntPtr> ();
-			var values = items.Cast<object> ().Select (v => ToJava (v, temps)).ToList ();
-			var c = JavaVM.Channel;
-			c.Op ('L');
-			c.WriteInt (values.Count);
-			foreach (var v in values)
-				JavaVM.WriteValue (c, v);
-			c.Await ();
-			var r = (IntPtr) c.ReadValue ();
-			temps.ForEach (DeleteLocalRef);
-			return r;
-		}
+			=> items == null ? IntPtr.Zero : (IntPtr) SendValues ('L', c => { }, items);
 
 		/// <summary>A C# value for a Java object: a string for a java.lang.String, else its peer.</summary>
 		internal static object Convert (IntPtr r)
