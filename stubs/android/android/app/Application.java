@@ -25,36 +25,28 @@ public class Application extends Context {
     final Resources resources;
     Resources.Theme theme;
 
+    /** The theme named by the manifest's application (android:theme), if any. */
+    final String themeName;
+
     public Application() {
         File manifest = new File(Device.appDir(), "AndroidManifest.xml");
-        String pkg = "app";
+        String pkg = "app", theme = "";
         if (manifest.isFile()) {
             try {
                 Element root = DocumentBuilderFactory.newInstance().newDocumentBuilder().parse(manifest).getDocumentElement();
                 pkg = root.getAttribute("package");
+                org.w3c.dom.NodeList l = root.getElementsByTagName("application");
+                if (l.getLength() > 0) theme = ((Element) l.item(0)).getAttribute("android:theme");
             } catch (Exception e) {
                 throw new IllegalStateException("cannot read " + manifest, e);
             }
         }
         packageName = pkg;
+        themeName = theme.isEmpty() ? null : theme;
+        DisplayMetrics metrics = DisplayMetrics.fromDevice();
         resources = Resources.forApp(pkg, new File(Device.appDir(), "res"), new AssetManager(new File(Device.appDir(), "assets")),
-            DisplayMetrics.fromDevice(), Configuration.fromDevice());
-        themeName = themeName(manifest);
+            metrics, Configuration.fromDevice(metrics));
         current = this;
-    }
-
-    final String themeName;
-
-    /** The theme named by the manifest's application (android:theme), if any. */
-    static String themeName(File manifest) {
-        if (!manifest.isFile()) return null;
-        try {
-            org.w3c.dom.NodeList l = DocumentBuilderFactory.newInstance().newDocumentBuilder().parse(manifest).getElementsByTagName("application");
-            String t = l.getLength() == 0 ? "" : ((Element) l.item(0)).getAttribute("android:theme");
-            return t.isEmpty() ? null : t;
-        } catch (Exception e) {
-            return null;
-        }
     }
 
     @Override public Resources getResources() { return resources; }

@@ -15,8 +15,8 @@ public final class Configuration {
     public int screenHeightDp;
     public Locale locale = Locale.getDefault();
 
-    public static Configuration fromDevice() {
-        DisplayMetrics m = DisplayMetrics.fromDevice();
+    /** The configuration of the device whose display has these metrics. */
+    public static Configuration fromDevice(DisplayMetrics m) {
         Configuration c = new Configuration();
         c.densityDpi = m.densityDpi;
         c.fontScale = m.scaledDensity / m.density;

@@ -63,7 +63,10 @@ public class Resources {
     }
 
     public static synchronized Resources getSystem() {
-        if (system == null) system = new Resources(null, DisplayMetrics.fromDevice(), Configuration.fromDevice());
+        if (system == null) {
+            DisplayMetrics metrics = DisplayMetrics.fromDevice();
+            system = new Resources(null, metrics, Configuration.fromDevice(metrics));
+        }
         return system;
     }
 
