@@ -128,8 +128,8 @@ final class ResTable {
                 Integer f = fixed.get(e.type + "/" + e.name);
                 if (f != null) e.id = f;
                 else {
-                    int base = (pkgId << 24) | ((ti + 1) << 16);
-                    if (f == null && pkgId == 1) base = (pkgId << 24) | ((ti + 0x20) << 16);
+                    // a system id that public.xml does not fix is kept clear of the real type ids
+                    int base = (pkgId << 24) | ((pkgId == 1 ? ti + 0x20 : ti + 1) << 16);
                     while (used.contains(base | next)) next++;
                     e.id = base | next++;
                 }

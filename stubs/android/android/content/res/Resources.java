@@ -336,31 +336,20 @@ public class Resources {
         }
     }
 
-    float dimension(int id) {
+    /** The data of a resource whose value must be of this type. */
+    int data(int id, int type) {
         TypedValue v = resolved(id, null);
-        if (v.type != TypedValue.TYPE_DIMENSION) throw wrongType(id, v);
-        return TypedValue.complexToDimension(v.data, metrics);
+        if (v.type != type) throw wrongType(id, v);
+        return v.data;
     }
 
-    public float getDimension(int id) { return dimension(id); }
+    public float getDimension(int id) { return TypedValue.complexToDimension(data(id, TypedValue.TYPE_DIMENSION), metrics); }
 
-    public int getDimensionPixelOffset(int id) {
-        TypedValue v = resolved(id, null);
-        if (v.type != TypedValue.TYPE_DIMENSION) throw wrongType(id, v);
-        return TypedValue.complexToDimensionPixelOffset(v.data, metrics);
-    }
+    public int getDimensionPixelOffset(int id) { return TypedValue.complexToDimensionPixelOffset(data(id, TypedValue.TYPE_DIMENSION), metrics); }
 
-    public int getDimensionPixelSize(int id) {
-        TypedValue v = resolved(id, null);
-        if (v.type != TypedValue.TYPE_DIMENSION) throw wrongType(id, v);
-        return TypedValue.complexToDimensionPixelSize(v.data, metrics);
-    }
+    public int getDimensionPixelSize(int id) { return TypedValue.complexToDimensionPixelSize(data(id, TypedValue.TYPE_DIMENSION), metrics); }
 
-    public float getFraction(int id, int base, int pbase) {
-        TypedValue v = resolved(id, null);
-        if (v.type != TypedValue.TYPE_FRACTION) throw wrongType(id, v);
-        return TypedValue.complexToFraction(v.data, base, pbase);
-    }
+    public float getFraction(int id, int base, int pbase) { return TypedValue.complexToFraction(data(id, TypedValue.TYPE_FRACTION), base, pbase); }
 
     public Drawable getDrawable(int id) { return getDrawable(id, null); }
 
