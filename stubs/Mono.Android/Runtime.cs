@@ -332,8 +332,7 @@ namespace Android.Runtime
 		{
 			if (!t.IsAbstract && !t.IsInterface)
 				return t;
-			var inv = t.Assembly.GetType (t.FullName + "Invoker") ?? (t.DeclaringType == null ? t.Assembly.GetType (t.Namespace + "." + t.Name + "Invoker") : null);
-			return inv;
+			return t.Assembly.GetType (t.FullName + "Invoker");
 		}
 
 		static Type PeerType (IntPtr handle, string cls, Type target)
