@@ -102,8 +102,8 @@ namespace SeltaVo.Tests
 			var log = new LogHelper ("Fmt");
 			Assert.Equal ("D/Fmt: [\nD/Fmt:     {\nD/Fmt:         \"b\": true\nD/Fmt:     }\nD/Fmt: ]\n", App.Output (() => log.Json ("[{\"b\":true}]")));
 			Assert.StartsWith ("E/Fmt: Invalid Json", App.Output (() => log.Json ("{oops")));
-			var xml = App.Output (() => log.Xml (LogLevel.Info, "<a><b>1</b></a>"));
-			Assert.Equal ("I/Fmt: <a>\nI/Fmt:   <b>1</b>\nI/Fmt: </a>\n", xml);
+			var xml = App.Output (() => log.Xml (LogLevel.Info, "<a>\n  <b>1</b>\n  <c>\n    <d/>\n  </c>\n</a>"));
+			Assert.Equal ("I/Fmt: <a>\nI/Fmt:   <b>1</b>\nI/Fmt:   <c>\nI/Fmt:     <d/>\nI/Fmt:   </c>\nI/Fmt: </a>\n", xml);
 			Assert.StartsWith ("E/Fmt: Invalid Xml", App.Output (() => log.Xml ("<a>")));
 		}
 

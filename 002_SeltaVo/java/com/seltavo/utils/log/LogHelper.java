@@ -90,6 +90,9 @@ public class LogHelper {
                 @Override public void fatalError(org.xml.sax.SAXParseException e) throws org.xml.sax.SAXException { throw e; }
             });
             org.w3c.dom.Document doc = db.parse(new org.xml.sax.InputSource(new StringReader(xml.trim())));
+            org.w3c.dom.NodeList blank = (org.w3c.dom.NodeList) javax.xml.xpath.XPathFactory.newInstance().newXPath()
+                    .evaluate("//text()[normalize-space()='']", doc, javax.xml.xpath.XPathConstants.NODESET);
+            for (int i = 0; i < blank.getLength(); i++) blank.item(i).getParentNode().removeChild(blank.item(i));
             Transformer t = TransformerFactory.newInstance().newTransformer();
             t.setOutputProperty(OutputKeys.INDENT, "yes");
             t.setOutputProperty(OutputKeys.OMIT_XML_DECLARATION, "yes");
