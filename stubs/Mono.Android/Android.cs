@@ -179,6 +179,8 @@ namespace Android.Content.Res
 		public int Length () => (int) JavaVM.Call ("android/content/res/TypedArray", "length.()I", Handle);
 		public int GetColor (int index, int defValue)
 			=> (int) JavaVM.Call ("android/content/res/TypedArray", "getColor.(II)I", Handle, new Java.Interop.JniArgumentValue (index), new Java.Interop.JniArgumentValue (defValue));
+		public int GetResourceId (int index, int defValue)
+			=> (int) JavaVM.Call ("android/content/res/TypedArray", "getResourceId.(II)I", Handle, new Java.Interop.JniArgumentValue (index), new Java.Interop.JniArgumentValue (defValue));
 		public string GetString (int index)
 			=> JNIEnv.GetString ((IntPtr) JavaVM.Call ("android/content/res/TypedArray", "getString.(I)Ljava/lang/String;", Handle, new Java.Interop.JniArgumentValue (index)), JniHandleOwnership.TransferLocalRef);
 	}

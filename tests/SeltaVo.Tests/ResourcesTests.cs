@@ -49,7 +49,7 @@ namespace SeltaVo.Tests
 			var value = new TypedValue ();
 			ResourcesUtil.GetValue (Id ("dimen", "margin"), value, true);
 			Assert.Equal ((16 << 8) | 1, value.Data);
-			Assert.Equal (2, ResourcesUtil.ObtainTypedArray (Id ("array", "palette")).Length ());
+			Assert.Equal (Id ("drawable", "dot"), ResourcesUtil.ObtainTypedArray (Id ("array", "shapes")).GetResourceId (0, -1));
 		}
 
 		[Fact]

@@ -246,8 +246,7 @@ public class Resources {
         for (int depth = 0; depth < 20; depth++) {
             if (out.type == TypedValue.TYPE_ATTRIBUTE) {
                 if (theme == null || !theme.resolveAttribute(out.data, out, false)) return;
-            } else if (out.type == TypedValue.TYPE_REFERENCE && out.data != 0 && entry(out.data).file == null
-                && !entry(out.data).type.matches("array|plurals|style|attr")) {
+            } else if (out.type == TypedValue.TYPE_REFERENCE && out.data != 0 && !entry(out.data).type.matches("array|plurals|style|attr")) {
                 value(out.data, out, false, theme);
             } else return;
         }
@@ -295,7 +294,7 @@ public class Resources {
         if (e.file != null) return getColorStateList(id, theme).getDefaultColor();
         TypedValue v = resolved(id, theme);
         if (v.type < TypedValue.TYPE_INT_DEC) {
-            if (v.type == TypedValue.TYPE_REFERENCE && v.data != 0 && entry(v.data).file != null) return getColorStateList(v.data, theme).getDefaultColor();
+            if (v.type == TypedValue.TYPE_STRING && entry(v.resourceId).file != null) return getColorStateList(v.resourceId, theme).getDefaultColor();
             throw wrongType(id, v);
         }
         return v.data;
@@ -362,7 +361,7 @@ public class Resources {
         if (e.file != null) return new Drawable(e.path, density, theme);
         TypedValue v = resolved(id, theme);
         if (v.type >= TypedValue.TYPE_INT_COLOR_ARGB8 && v.type <= TypedValue.TYPE_INT_COLOR_RGB8) return new ColorDrawable(v.data);
-        if (v.type == TypedValue.TYPE_REFERENCE && v.data != 0 && entry(v.data).file != null) return getDrawableForDensity(v.data, density, theme);
+        if (v.type == TypedValue.TYPE_STRING && entry(v.resourceId).file != null) return getDrawableForDensity(v.resourceId, density, theme);
         throw wrongType(id, v);
     }
 
@@ -457,7 +456,7 @@ public class Resources {
     /** The values that an AttributeSet gives for the attributes asked for. */
     public TypedArray obtainAttributes(AttributeSet set, int[] attrs) {
         TypedValue[] vs = new TypedValue[attrs.length];
-        for (int k = 0; k < attrs.length; k++) vs[k] = attributeValue(set, attrs[k]);
+        for (int k = 0; k < attrs.length; k++) if ((vs[k] = attributeValue(set, attrs[k])) != null) resolve(vs[k], null);
         return new TypedArray(this, null, vs);
     }
 
@@ -565,6 +564,7 @@ public class Resources {
             String[] v = values.get(resid);
             if (v == null) return false;
             parse(v[0], null, "android".equals(v[1]) ? sys : app, outValue);
+            if (outValue.type == TypedValue.TYPE_ATTRIBUTE) return resolveAttribute(outValue.data, outValue, resolveRefs);
             outValue.resourceId = outValue.type == TypedValue.TYPE_REFERENCE ? outValue.data : 0;
             if (resolveRefs) resolve(outValue, this);
             return true;
