@@ -25,7 +25,7 @@ public class Application extends Context {
     final Resources resources;
     Resources.Theme theme;
 
-    /** The theme named by the manifest's application (android:theme), if any. */
+    /** The theme named by the manifest's application (android:theme), if any; else the system's default. */
     final String themeName;
 
     public Application() {
@@ -54,7 +54,8 @@ public class Application extends Context {
     @Override public synchronized Resources.Theme getTheme() {
         if (theme == null) {
             theme = resources.newTheme();
-            if (themeName != null) theme.applyStyle(resources.getIdentifier(themeName.substring(1).replace("+", ""), null, packageName), true);
+            String name = themeName != null ? themeName.substring(1).replace("+", "") : "android:style/Theme.Material";
+            theme.applyStyle(resources.getIdentifier(name, null, packageName), true);
         }
         return theme;
     }
@@ -65,7 +66,7 @@ public class Application extends Context {
 
     @Override public Context getApplicationContext() { return this; }
 
-    /** The app's files folder, in the fresh data folder of this run. */
+    /** The app's files folder, in the app's data folder that stays from run to run. */
     @Override public File getFilesDir() {
         File f = new File(Device.dataDir(), "files");
         f.mkdirs();
