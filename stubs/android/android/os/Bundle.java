@@ -45,7 +45,7 @@ public final class Bundle implements Parcelable {
 
     public void putParcelableArrayList(String key, ArrayList<? extends Parcelable> value) { map.put(key, value); }
 
-    public String getString(String key) { Object o = map.get(key); return o == null ? null : o.toString(); }
+    public String getString(String key) { Object o = map.get(key); return o instanceof String ? (String) o : null; }
 
     public CharSequence getCharSequence(String key) { Object o = map.get(key); return o instanceof CharSequence ? (CharSequence) o : null; }
 
