@@ -189,7 +189,7 @@ namespace Android.Runtime
 				if (process != null)
 					return;
 				var dir = AppContext.BaseDirectory;
-				var data = Path.Combine (Path.GetTempPath (), "android-data-" + Guid.NewGuid ().ToString ("N"));
+				var data = Path.Combine (dir, "data");
 				Directory.CreateDirectory (data);
 				var home = Environment.GetEnvironmentVariable ("JAVA_HOME");
 				var java = !string.IsNullOrEmpty (home) && File.Exists (Path.Combine (home, "bin", "java")) ? Path.Combine (home, "bin", "java") : "java";
