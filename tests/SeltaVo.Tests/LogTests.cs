@@ -105,6 +105,7 @@ namespace SeltaVo.Tests
 			var xml = App.Output (() => log.Xml (LogLevel.Info, "<a>\n  <b>1</b>\n  <c>\n    <d/>\n  </c>\n</a>"));
 			Assert.Equal ("I/Fmt: <a>\nI/Fmt:   <b>1</b>\nI/Fmt:   <c>\nI/Fmt:     <d/>\nI/Fmt:   </c>\nI/Fmt: </a>\n", xml);
 			Assert.StartsWith ("E/Fmt: Invalid Xml", App.Output (() => log.Xml ("<a>")));
+			Assert.Equal ("D/Fmt: <a>\nD/Fmt:   <b/>\nD/Fmt: </a>\n", App.Output (() => log.Xml ("<!DOCTYPE a SYSTEM \"a.dtd\">\n<a><b/></a>")));
 		}
 
 		[Fact]
