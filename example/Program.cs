@@ -15,48 +15,48 @@ using SeltaVo.FinestWebViewLib.Listeners;
 
 Application.SynchronizationContext.Send (_ => {
 	Base.Initialize (Application.Context);
-	Console.WriteLine ($"J1 package context: {Base.Context}, density {Base.DisplayMetrics}");
-	Console.WriteLine ($"J1 configuration: {Base.Configuration}");
+	Console.WriteLine ($"package context: {Base.Context}, density {Base.DisplayMetrics}");
+	Console.WriteLine ($"configuration: {Base.Configuration}");
 
-	Console.WriteLine ($"J2 16dp = {UnitConverter.DpToPx (16f)}px (float), {UnitConverter.DpToPx (16)}px (int)");
-	Console.WriteLine ($"J2 45px = {UnitConverter.PxToDp (45f)}dp (float), {UnitConverter.PxToDp (45)}dp (int)");
-	Console.WriteLine ($"J2 14sp = {UnitConverter.SpToPx (14f)}px, 28px = {UnitConverter.PxToSp (28)}sp, new Unit (): {new Unit ()}");
+	Console.WriteLine ($"16dp = {UnitConverter.DpToPx (16f)}px (float), {UnitConverter.DpToPx (16)}px (int)");
+	Console.WriteLine ($"45px = {UnitConverter.PxToDp (45f)}dp (float), {UnitConverter.PxToDp (45)}dp (int)");
+	Console.WriteLine ($"14sp = {UnitConverter.SpToPx (14f)}px, 28px = {UnitConverter.PxToSp (28)}sp, new Unit (): {new Unit ()}");
 
-	Console.WriteLine ($"J9 10 dp = {TypedValueUtil.ApplyDimension (1, 10f)}px; complex 0x{0x1001:x} -> {TypedValueUtil.ComplexToDimension (0x1001)}px");
+	Console.WriteLine ($"10 dp = {TypedValueUtil.ApplyDimension (1, 10f)}px; complex 0x{0x1001:x} -> {TypedValueUtil.ComplexToDimension (0x1001)}px");
 
 	int appName = ResourcesUtil.GetIdentifier ("app_name", "string", "com.seltavo.example");
-	Console.WriteLine ($"J7 string 0x{appName:x8} = \"{ResourcesUtil.GetString (appName)}\", dimen margin = {ResourcesUtil.GetDimension (ResourcesUtil.GetIdentifier ("dimen/margin", null, "com.seltavo.example"))}px");
+	Console.WriteLine ($"string 0x{appName:x8} = \"{ResourcesUtil.GetString (appName)}\", dimen margin = {ResourcesUtil.GetDimension (ResourcesUtil.GetIdentifier ("dimen/margin", null, "com.seltavo.example"))}px");
 
-	new LogHelper ("Example").ShowThreadInfo (true).Info ("J3 one line logged through a LogHelper");
+	new LogHelper ("Example").ShowThreadInfo (true).Info ("one line logged through a LogHelper");
 
-	Console.WriteLine ($"J10 API 21 required: {ApiLevel.Require (21)}; J14 on the main thread: {ThreadUtil.IsMain}");
-	Console.WriteLine ($"J18 display {DisplayUtil.Width}x{DisplayUtil.Height}, {DisplayUtil.Rotation}, status bar {DisplayUtil.StatusBarHeight}px");
+	Console.WriteLine ($"API 21 required: {ApiLevel.Require (21)}; on the main thread: {ThreadUtil.IsMain}");
+	Console.WriteLine ($"display {DisplayUtil.Width}x{DisplayUtil.Height}, {DisplayUtil.Rotation}, status bar {DisplayUtil.StatusBarHeight}px");
 
 	new ActivityBuilder (Java.Lang.Class.FromType (typeof (MainActivity))).Set ("user", (Java.Lang.Object) new Java.Lang.String ("ann")).Start ();
 
 	var web = new FinestWebView.Builder (Application.Context).WebViewJavaScriptEnabled (true).WebViewMinimumFontSize (12);
-	Console.WriteLine ($"J22 web view builder: {web}");
+	Console.WriteLine ($"web view builder: {web}");
 	new BroadCastManager (Application.Context, 1, new [] { new TitlePrinter () });
 	BroadCastManager.OnReceivedTitle (Application.Context, 1, "Example page");
 	BroadCastManager.Unregister (Application.Context, 1);
 
-	Console.WriteLine ($"J21 BuildConfig {BuildConfig.ApplicationId} {BuildConfig.VersionName} ({BuildConfig.VersionCode}, {BuildConfig.BuildType})");
-	Console.WriteLine ($"J21 LogLevel values: {string.Join (", ", (object []) LogLevel.Values ())}");
-	Console.WriteLine ($"J21 Rotation.FromValue (1) = {Rotation.FromValue (1)}");
+	Console.WriteLine ($"BuildConfig {BuildConfig.ApplicationId} {BuildConfig.VersionName} ({BuildConfig.VersionCode}, {BuildConfig.BuildType})");
+	Console.WriteLine ($"LogLevel values: {string.Join (", ", (object []) LogLevel.Values ())}");
+	Console.WriteLine ($"Rotation.FromValue (1) = {Rotation.FromValue (1)}");
 	try {
 		Rotation.ValueOf ("SIDEWAYS");
 	} catch (Java.Lang.Throwable e) {
-		Console.WriteLine ($"J21 Rotation.ValueOf (\"SIDEWAYS\") fails: {e.Message}");
+		Console.WriteLine ($"Rotation.ValueOf (\"SIDEWAYS\") fails: {e.Message}");
 	}
 }, null);
 
-/// <summary>The example's activity, started by J20.</summary>
+/// <summary>The example's activity, started by the ActivityBuilder.</summary>
 class MainActivity : Activity
 {
 }
 
-/// <summary>A web view listener that prints the titles it receives (J23).</summary>
+/// <summary>A web view listener that prints the titles it receives.</summary>
 class TitlePrinter : WebViewListener
 {
-	public override void OnReceivedTitle (string title) => Console.WriteLine ($"J23 title received: {title}");
+	public override void OnReceivedTitle (string title) => Console.WriteLine ($"title received: {title}");
 }
