@@ -18,7 +18,7 @@ namespace SeltaVo.Tests
 		static ActivityBuilder Builder () => new ActivityBuilder (Java.Lang.Class.FromType (typeof (MainActivity)));
 
 		[Fact]
-		public void J20_Build_an_intent_with_extras_and_flags_and_start_it ()
+		public void Build_an_intent_with_extras_and_flags_and_start_it ()
 		{
 			var state = new Bundle ();
 			var builder = Builder ();

@@ -13,7 +13,7 @@ namespace SeltaVo.Tests
 		public CoreTests () => App.Init ();
 
 		[Fact]
-		public void J1_Initialize_gives_the_app_context_and_what_it_derives ()
+		public void Initialize_gives_the_app_context_and_what_it_derives ()
 		{
 			App.OnMain (() => {
 				Base.Initialize (Application.Context);
@@ -41,7 +41,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J2_Units_convert_with_the_device_density ()
+		public void Units_convert_with_the_device_density ()
 		{
 			Assert.Equal (48f, UnitConverter.DpToPx (16f));
 			Assert.Equal (48, Unit.DpToPx (16));
@@ -59,7 +59,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J9_TypedValue_arithmetic_uses_the_display_metrics ()
+		public void TypedValue_arithmetic_uses_the_display_metrics ()
 		{
 			Assert.Equal (30f, TypedValueUtil.ApplyDimension (1, 10f));
 			Assert.Equal (33f, TypedValueUtil.ApplyDimension (2, 10f), 3);
@@ -78,7 +78,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J21_Constants_and_enums ()
+		public void Constants_and_enums ()
 		{
 			Assert.Equal ("0.9.5", BuildConfig.VersionName);
 			Assert.Equal (new [] { "FULL", "VERBOSE", "DEBUG", "INFO", "WARN", "ERROR", "ASSERT", "NONE" },
@@ -101,7 +101,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J24_Constructor_only_helpers_create_their_Java_objects ()
+		public void Constructor_only_helpers_create_their_Java_objects ()
 		{
 			Assert.StartsWith ("com.seltavo.converters.Unit@", new Unit ().ToString ());
 			Assert.StartsWith ("com.seltavo.utils.preferences.Pref@", new SeltaVo.Utils.Preferences.Pref ().ToString ());

@@ -16,7 +16,7 @@ namespace SeltaVo.Tests
 		public DeviceTests () => App.Init ();
 
 		[Fact]
-		public void J10_Api_level_checks_against_the_device_sdk ()
+		public void Api_level_checks_against_the_device_sdk ()
 		{
 			// the test device runs API 26
 			Assert.True (ApiLevel.Require (26));
@@ -29,7 +29,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J11_Int_arrays_grow_and_are_searched ()
+		public void Int_arrays_grow_and_are_searched ()
 		{
 			Assert.Equal (new [] { 1, 2, 3 }, IntArrayUtil.Add (new [] { 1, 2 }, 3));
 			Assert.Equal (new [] { 7 }, IntArrayUtil.Add (null, 7));
@@ -39,7 +39,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J12_Packages_and_the_play_store ()
+		public void Packages_and_the_play_store ()
 		{
 			Assert.Equal ("com.seltavo.tests", PackageUtil.PackageName);
 			Assert.True (PackageUtil.IsInstalled ("com.seltavo.tests"));
@@ -51,7 +51,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J13_A_sparse_array_becomes_a_list_in_key_order ()
+		public void A_sparse_array_becomes_a_list_in_key_order ()
 		{
 			var a = new SparseArray ();
 			a.Put (30, new Java.Lang.String ("c"));
@@ -63,7 +63,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J14_Only_Androids_main_thread_is_main ()
+		public void Only_Androids_main_thread_is_main ()
 		{
 			bool onMain = false;
 			App.OnMain (() => onMain = ThreadUtil.IsMain);
@@ -77,7 +77,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J15_Typefaces_are_loaded_once_and_set_on_text_views ()
+		public void Typefaces_are_loaded_once_and_set_on_text_views ()
 		{
 			var font = TypefaceUtil.Get ("fonts/plain.ttf");
 			Assert.Same (font, TypefaceUtil.Get ("fonts/plain.ttf"));
@@ -99,7 +99,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J16_Vibrations_are_made_by_the_vibrator_service ()
+		public void Vibrations_are_made_by_the_vibrator_service ()
 		{
 			Assert.True (VibratorUtil.HasVibrator);
 			var output = App.Output (() => {
@@ -115,14 +115,14 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J17_The_window_manager_gives_the_display_and_removes_views ()
+		public void The_window_manager_gives_the_display_and_removes_views ()
 		{
 			Assert.Equal ("Display id 0: 1080 x 1920, rotation 1", WindowManagerUtil.DefaultDisplay.ToString ());
 			Assert.StartsWith ("I/WindowManager: removeViewImmediate android.view.View@", App.Output (() => WindowManagerUtil.RemoveViewImmediate (new Android.Views.View (Application.Context))));
 		}
 
 		[Fact]
-		public void J18_Display_facts_come_from_the_device_and_the_theme ()
+		public void Display_facts_come_from_the_device_and_the_theme ()
 		{
 			Assert.Equal (1080, DisplayUtil.Width);
 			Assert.Equal (1920, DisplayUtil.Height);
@@ -136,7 +136,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J19_Each_service_getter_gives_its_type_and_an_unknown_name_gives_null ()
+		public void Each_service_getter_gives_its_type_and_an_unknown_name_gives_null ()
 		{
 			Assert.IsType<Android.OS.Vibrator> (ServiceUtil.Vibrator);
 			Assert.IsType<Android.Net.ConnectivityManager> (ServiceUtil.ConnectivityManager);

@@ -14,7 +14,7 @@ namespace SeltaVo.Tests
 		public FinestWebViewTests () => App.Init ();
 
 		[Fact]
-		public void J22_A_builder_keeps_its_settings_and_travels_in_an_intent ()
+		public void A_builder_keeps_its_settings_and_travels_in_an_intent ()
 		{
 			var b = new FinestWebView.Builder (Application.Context);
 			Assert.Same (b, b.WebViewJavaScriptEnabled (true));
@@ -43,7 +43,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J23_Events_for_a_key_reach_that_managers_listeners_until_it_is_unregistered ()
+		public void Events_for_a_key_reach_that_managers_listeners_until_it_is_unregistered ()
 		{
 			var ctx = Application.Context;
 			var a = new Recorder ();

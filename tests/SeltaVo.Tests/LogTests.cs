@@ -14,7 +14,7 @@ namespace SeltaVo.Tests
 		public LogTests () => App.Init ();
 
 		[Fact]
-		public void J3_A_LogHelper_logs_each_value_type_with_its_settings ()
+		public void A_LogHelper_logs_each_value_type_with_its_settings ()
 		{
 			var log = new LogHelper ("Net");
 			Assert.Same (log, log.LogLevel (LogLevel.Full).ShowDivider (false).ShowThreadInfo (false).StackTraceCount (0));
@@ -32,7 +32,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J4_LogUtil_and_L_log_through_one_shared_helper ()
+		public void LogUtil_and_L_log_through_one_shared_helper ()
 		{
 			var shared = LogUtil.Instance;
 			Assert.Same (shared, L.Instance);
@@ -49,7 +49,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J5_Settings_keep_what_is_set ()
+		public void Settings_keep_what_is_set ()
 		{
 			var s = new Settings ("A");
 			Assert.Same (s, s.SetLogLevel (LogLevel.Error).SetShowDivider (true).SetShowThreadInfo (true).SetStackTraceCount (3).SetTag ("B"));
@@ -65,7 +65,7 @@ namespace SeltaVo.Tests
 		}
 
 		[Fact]
-		public void J6_FileLogPrinter_appends_the_lines_to_a_file ()
+		public void FileLogPrinter_appends_the_lines_to_a_file ()
 		{
 			var printer = new FileLogPrinter ();
 			var log = new LogHelper ("File").LogPrinter (printer);

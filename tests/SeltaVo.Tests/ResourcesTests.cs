@@ -16,7 +16,7 @@ namespace SeltaVo.Tests
 		static int Id (string type, string name) => ResourcesUtil.GetIdentifier (name, type, "com.seltavo.tests");
 
 		[Fact]
-		public void J7_App_resources_of_each_kind_are_read_by_id ()
+		public void App_resources_of_each_kind_are_read_by_id ()
 		{
 			int primary = Id ("color", "primary");
 			Assert.NotEqual (0, primary);
@@ -111,7 +111,7 @@ namespace SeltaVo.Tests
 		static int Attr (string name, string pkg = "com.seltavo.tests") => ResourcesUtil.GetIdentifier (name, "attr", pkg);
 
 		[Fact]
-		public void J8_The_app_theme_resolves_its_attributes ()
+		public void The_app_theme_resolves_its_attributes ()
 		{
 			var v = new TypedValue ();
 			Assert.True (ThemeUtil.ResolveAttribute (Attr ("colorPrimary"), v, true));
