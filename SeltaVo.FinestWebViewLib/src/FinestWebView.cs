@@ -410,7 +410,7 @@ namespace SeltaVo.FinestWebViewLib
 				// A null managed value is sent as IntPtr.Zero, which Java sees as null. A non-null
 				// value passes its existing handle, so no new reference is made and nothing needs
 				// deleting afterwards.
-				__args [0] = new JniArgumentValue (webViewLayoutAlgorithm == null ? IntPtr.Zero : ((global::Java.Lang.Object) webViewLayoutAlgorithm).Handle);
+				__args [0] = new JniArgumentValue (webViewLayoutAlgorithm == null ? IntPtr.Zero : webViewLayoutAlgorithm.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::SeltaVo.FinestWebViewLib.FinestWebView.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}

@@ -141,7 +141,7 @@ namespace SeltaVo {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null context is sent as a Java null rather than being rejected here; the Java side
 			// decides what that means.
-			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 			_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			// Keeps the context wrapper reachable until Java has returned. Without it, the
 			// collector could finalize the wrapper and release the handle in the argument while

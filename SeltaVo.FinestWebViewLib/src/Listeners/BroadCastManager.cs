@@ -130,7 +130,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null context is passed as a null Java reference, not rejected here. Whatever
 				// Java does with null decides the outcome.
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (key);
 				__args [2] = new JniArgumentValue (native_listeners);
 				// StartCreateInstance allocates the Java object but does not run its constructor
@@ -190,7 +190,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 		public virtual unsafe void OnDownloadStart (global::Android.Content.Intent intent)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : intent.Handle);
 			// The call goes through the peer members. A managed override that calls base then
 			// reaches the Java method instead of dispatching back into itself.
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onDownloadStart.(Landroid/content/Intent;)V", this, __args);
@@ -210,7 +210,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 				// The seven slots must follow the signature exactly: Context, int, four Strings,
 				// then long.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [7];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (key);
 				__args [2] = new JniArgumentValue (native_url);
 				__args [3] = new JniArgumentValue (native_userAgent);
@@ -259,7 +259,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 		public virtual unsafe void OnLoadResource (global::Android.Content.Intent intent)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : intent.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onLoadResource.(Landroid/content/Intent;)V", this, __args);
 		}
 
@@ -271,7 +271,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 			IntPtr native_url = JNIEnv.NewString (url);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (key);
 				__args [2] = new JniArgumentValue (native_url);
 				_members.StaticMethods.InvokeVoidMethod ("onLoadResource.(Landroid/content/Context;ILjava/lang/String;)V", __args);
@@ -307,7 +307,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 		public virtual unsafe void OnPageCommitVisible (global::Android.Content.Intent intent)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : intent.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onPageCommitVisible.(Landroid/content/Intent;)V", this, __args);
 		}
 
@@ -319,7 +319,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 			IntPtr native_url = JNIEnv.NewString (url);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (key);
 				__args [2] = new JniArgumentValue (native_url);
 				_members.StaticMethods.InvokeVoidMethod ("onPageCommitVisible.(Landroid/content/Context;ILjava/lang/String;)V", __args);
@@ -355,7 +355,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 		public virtual unsafe void OnPageFinished (global::Android.Content.Intent intent)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : intent.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onPageFinished.(Landroid/content/Intent;)V", this, __args);
 		}
 
@@ -367,7 +367,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 			IntPtr native_url = JNIEnv.NewString (url);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (key);
 				__args [2] = new JniArgumentValue (native_url);
 				_members.StaticMethods.InvokeVoidMethod ("onPageFinished.(Landroid/content/Context;ILjava/lang/String;)V", __args);
@@ -403,7 +403,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 		public virtual unsafe void OnPageStarted (global::Android.Content.Intent intent)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : intent.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onPageStarted.(Landroid/content/Intent;)V", this, __args);
 		}
 
@@ -415,7 +415,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 			IntPtr native_url = JNIEnv.NewString (url);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (key);
 				__args [2] = new JniArgumentValue (native_url);
 				_members.StaticMethods.InvokeVoidMethod ("onPageStarted.(Landroid/content/Context;ILjava/lang/String;)V", __args);
@@ -451,7 +451,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 		public virtual unsafe void OnProgressChanged (global::Android.Content.Intent intent)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : intent.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onProgressChanged.(Landroid/content/Intent;)V", this, __args);
 		}
 
@@ -462,7 +462,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 			// Every argument here is a context or a primitive, so no local references are created
 			// and no try/finally is needed.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 			__args [1] = new JniArgumentValue (key);
 			// progress is passed as a plain Java int ("I"), unchanged.
 			__args [2] = new JniArgumentValue (progress);
@@ -496,7 +496,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 		public virtual unsafe void OnReceivedTitle (global::Android.Content.Intent intent)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : intent.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onReceivedTitle.(Landroid/content/Intent;)V", this, __args);
 		}
 
@@ -508,7 +508,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 			IntPtr native_title = JNIEnv.NewString (title);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (key);
 				__args [2] = new JniArgumentValue (native_title);
 				_members.StaticMethods.InvokeVoidMethod ("onReceivedTitle.(Landroid/content/Context;ILjava/lang/String;)V", __args);
@@ -544,7 +544,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 		public virtual unsafe void OnReceivedTouchIconUrl (global::Android.Content.Intent intent)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+			__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : intent.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onReceivedTouchIconUrl.(Landroid/content/Intent;)V", this, __args);
 		}
 
@@ -556,7 +556,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 			IntPtr native_url = JNIEnv.NewString (url);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (key);
 				__args [2] = new JniArgumentValue (native_url);
 				// precomposed is passed as a Java boolean ("Z").
@@ -573,7 +573,7 @@ namespace SeltaVo.FinestWebViewLib.Listeners
 			// Unregister takes only the context and key, with no instance. The key passed here
 			// must be the one given to the constructor to reach the same registration.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 			__args [1] = new JniArgumentValue (key);
 			_members.StaticMethods.InvokeVoidMethod ("unregister.(Landroid/content/Context;I)V", __args);
 		}

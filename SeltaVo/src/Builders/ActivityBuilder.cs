@@ -64,15 +64,15 @@ namespace SeltaVo.Builders {
 			// When Java constructs a managed subclass, this peer can be activated with its handle
 			// already set. Creating a second Java object here would leave that one without a
 			// managed peer.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 			
 			// Argument buffer on the stack; it lives only for this call.
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-			__args [0] = new global::Java.Interop.JniArgumentValue ((clazz == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((clazz == null) ? global::System.IntPtr.Zero : clazz.Handle);
 			// Passing the runtime type lets a managed subclass get an instance of its own Java
 			// wrapper class instead of the base Java class.
-			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Class;)V", ((object) this).GetType (), __args);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Class;)V", GetType (), __args);
 			// The peer takes ownership of the local reference. The handle is set before
 			// FinishCreateInstance, so a subclass constructor run there can call overrides that
 			// reach this peer.
@@ -445,7 +445,7 @@ namespace SeltaVo.Builders {
 			
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 			// A null activity goes to Java as a null reference; it is not rejected here.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((activity == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((activity == null) ? global::System.IntPtr.Zero : activity.Handle);
 			__args [1] = new global::Java.Interop.JniArgumentValue (requestCode);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			// The activity's handle was passed raw. Keeping the wrapper reachable until the call
@@ -477,10 +477,10 @@ namespace SeltaVo.Builders {
 			const string __id = "startForResult.(Landroid/app/Activity;ILandroid/os/Bundle;)V";
 			
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
-			__args [0] = new global::Java.Interop.JniArgumentValue ((activity == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((activity == null) ? global::System.IntPtr.Zero : activity.Handle);
 			__args [1] = new global::Java.Interop.JniArgumentValue (requestCode);
 			// options is optional; null passes a null Bundle reference to Java.
-			__args [2] = new global::Java.Interop.JniArgumentValue ((options == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+			__args [2] = new global::Java.Interop.JniArgumentValue ((options == null) ? global::System.IntPtr.Zero : options.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			// Both wrappers must outlive the call because only their raw handles were passed.
 			global::System.GC.KeepAlive (activity);

@@ -215,7 +215,7 @@ namespace SeltaVo.Utils.Content
 			__args [0] = new JniArgumentValue (resid);
 			// A null outValue is sent to Java as null. Java writes into the object it is given, so
 			// the caller reads the result from the instance it passed in.
-			__args [1] = new JniArgumentValue ((outValue == null) ? IntPtr.Zero : ((global::Java.Lang.Object) outValue).Handle);
+			__args [1] = new JniArgumentValue ((outValue == null) ? IntPtr.Zero : outValue.Handle);
 			__args [2] = new JniArgumentValue (resolveRefs);
 			var __rm = _members.StaticMethods.InvokeBooleanMethod ("resolveAttribute.(ILandroid/util/TypedValue;Z)Z", __args);
 			// Keeps outValue alive until Java has finished writing into it.
@@ -229,7 +229,7 @@ namespace SeltaVo.Utils.Content
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null theme is sent to Java as a null reference. No check is made on this side.
-			__args [0] = new JniArgumentValue ((other == null) ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
+			__args [0] = new JniArgumentValue ((other == null) ? IntPtr.Zero : other.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("setTo.(Landroid/content/res/Resources$Theme;)V", __args);
 			GC.KeepAlive (other);
 		}

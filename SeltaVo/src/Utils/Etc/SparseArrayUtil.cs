@@ -56,7 +56,7 @@ namespace SeltaVo.Utils.Etc {
 			var __args = stackalloc JniArgumentValue [1];
 			// A null SparseArray reaches Java as a null reference. What happens then is up to the
 			// Java method.
-			__args [0] = new JniArgumentValue (sparseArray == null ? IntPtr.Zero : ((global::Java.Lang.Object) sparseArray).Handle);
+			__args [0] = new JniArgumentValue (sparseArray == null ? IntPtr.Zero : sparseArray.Handle);
 			// The returned java.util.List local reference is handed to the wrapper, which takes
 			// ownership of it.
 			var __rm = global::Android.Runtime.JavaList.FromJniHandle (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);

@@ -135,9 +135,8 @@ namespace SeltaVo.Utils.Log
 				return;
 
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-			// A null clazz is sent as a Java null. The cast gives access to the Handle defined on
-			// Java.Lang.Object.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((clazz == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+			// A null clazz is sent as a Java null.
+			__args [0] = new global::Java.Interop.JniArgumentValue ((clazz == null) ? IntPtr.Zero : clazz.Handle);
 			global::Java.Interop.JniObjectReference result = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Class;)V", GetType (), __args);
 			SetHandle (result.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Class;)V", this, __args);
@@ -372,9 +371,8 @@ namespace SeltaVo.Utils.Log
 		public virtual unsafe void Debug (global::Java.Lang.Exception message)
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-			// The Exception is cast to Throwable to read its Handle. A null message is sent to
-			// Java as null rather than throwing here.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			// A null message is sent to Java as null rather than throwing here.
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("d.(Ljava/lang/Exception;)V", this, __args);
 			// This keeps the wrapper reachable until the Java call returns. Only its handle was
 			// placed in the argument array, which the collector does not see as a use.
@@ -404,7 +402,7 @@ namespace SeltaVo.Utils.Log
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is d(Object). In Java, overload choice is fixed by the descriptor, so a string
 			// passed through this overload reaches Java's Object overload, not the String one.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("d.(Ljava/lang/Object;)V", this, __args);
 			// This keeps message alive until the JNI call has returned, for the same reason as the
 			// other object overloads.
@@ -495,7 +493,7 @@ namespace SeltaVo.Utils.Log
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is d(JSONArray). The handle of the org.json object is passed as is, and a null
 			// array becomes a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("d.(Lorg/json/JSONArray;)V", this, __args);
 			// The JSONArray wrapper is kept alive until Java has finished the call.
 			GC.KeepAlive (message);
@@ -523,7 +521,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is d(JSONObject). A null object is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("d.(Lorg/json/JSONObject;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -729,9 +727,8 @@ namespace SeltaVo.Utils.Log
 		public virtual unsafe void Error (global::Java.Lang.Exception message)
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-			// The Exception is cast to Throwable for its handle. A null message is sent as a Java
-			// null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			// A null message is sent as a Java null.
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("e.(Ljava/lang/Exception;)V", this, __args);
 			// The exception wrapper is kept reachable until e(Exception) returns.
 			GC.KeepAlive (message);
@@ -759,7 +756,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is e(Object). The descriptor, not the runtime type, picks the Java overload.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("e.(Ljava/lang/Object;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -843,7 +840,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is e(JSONArray). A null array is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("e.(Lorg/json/JSONArray;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -870,7 +867,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is e(JSONObject). A null object is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("e.(Lorg/json/JSONObject;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -1077,7 +1074,7 @@ namespace SeltaVo.Utils.Log
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is i(Exception). A null is sent as a Java null, and the wrapper is kept alive
 			// past the call.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("i.(Ljava/lang/Exception;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -1104,7 +1101,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is i(Object). The descriptor fixes which Java overload runs.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("i.(Ljava/lang/Object;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -1188,7 +1185,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is i(JSONArray). A null array is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("i.(Lorg/json/JSONArray;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -1215,7 +1212,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is i(JSONObject). A null object is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("i.(Lorg/json/JSONObject;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -1283,7 +1280,7 @@ namespace SeltaVo.Utils.Log
 				// first, then the string.
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				// A null logLevel is sent to Java as null.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((logLevel == null) ? IntPtr.Zero : ((global::Java.Lang.Object) logLevel).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((logLevel == null) ? IntPtr.Zero : logLevel.Handle);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_jsonString);
 				// The descriptor lists LogLevel then String with a void return. Swapping the
 				// argument slots would not match it.
@@ -1359,7 +1356,7 @@ namespace SeltaVo.Utils.Log
 		{
 			// The level is passed by handle, and a null level is sent to Java as null.
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-			__args [0] = new global::Java.Interop.JniArgumentValue ((logLevel == null) ? IntPtr.Zero : ((global::Java.Lang.Object) logLevel).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((logLevel == null) ? IntPtr.Zero : logLevel.Handle);
 			// This is a chaining setter. If Java returns the same object, GetObject finds the
 			// existing peer rather than making a new wrapper, and TransferLocalRef releases the
 			// returned local reference.
@@ -1576,9 +1573,8 @@ namespace SeltaVo.Utils.Log
 		public virtual unsafe global::SeltaVo.Utils.Log.LogHelper Tag (global::Java.Lang.Class clazz)
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-			// A null clazz is sent as a Java null. The cast gives access to Java.Lang.Object's
-			// Handle.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((clazz == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+			// A null clazz is sent as a Java null.
+			__args [0] = new global::Java.Interop.JniArgumentValue ((clazz == null) ? IntPtr.Zero : clazz.Handle);
 			global::SeltaVo.Utils.Log.LogHelper __result = global::Java.Lang.Object.GetObject<global::SeltaVo.Utils.Log.LogHelper> (_members.InstanceMethods.InvokeVirtualObjectMethod ("tag.(Ljava/lang/Class;)Lcom/seltavo/utils/log/LogHelper;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
 			// The class wrapper is kept alive until the Java call has returned.
 			GC.KeepAlive (clazz);
@@ -1803,7 +1799,7 @@ namespace SeltaVo.Utils.Log
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is v(Exception). A null is sent as a Java null, and the wrapper is kept alive
 			// past the call.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("v.(Ljava/lang/Exception;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -1830,7 +1826,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is v(Object). The descriptor, not the runtime type, picks the Java overload.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("v.(Ljava/lang/Object;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -1914,7 +1910,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is v(JSONArray). A null array is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("v.(Lorg/json/JSONArray;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -1941,7 +1937,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is v(JSONObject). A null object is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("v.(Lorg/json/JSONObject;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -2148,7 +2144,7 @@ namespace SeltaVo.Utils.Log
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is w(Exception). A null is sent as a Java null, and the wrapper is kept alive
 			// past the call.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("w.(Ljava/lang/Exception;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -2175,7 +2171,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is w(Object). The descriptor fixes which Java overload runs.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("w.(Ljava/lang/Object;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -2259,7 +2255,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is w(JSONArray). A null array is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("w.(Lorg/json/JSONArray;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -2286,7 +2282,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is w(JSONObject). A null object is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("w.(Lorg/json/JSONObject;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -2493,7 +2489,7 @@ namespace SeltaVo.Utils.Log
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is wtf(Exception). A null is sent as a Java null, and the wrapper is kept alive
 			// past the call.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("wtf.(Ljava/lang/Exception;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -2520,7 +2516,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is wtf(Object). The descriptor, not the runtime type, picks the Java overload.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("wtf.(Ljava/lang/Object;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -2604,7 +2600,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is wtf(JSONArray). A null array is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("wtf.(Lorg/json/JSONArray;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -2631,7 +2627,7 @@ namespace SeltaVo.Utils.Log
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// This is wtf(JSONObject). A null object is sent as a Java null.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("wtf.(Lorg/json/JSONObject;)V", this, __args);
 			GC.KeepAlive (message);
 		}
@@ -2694,7 +2690,7 @@ namespace SeltaVo.Utils.Log
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				// The argument order follows the descriptor: the level first, then the XML text. A
 				// null level is sent as a Java null.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((logLevel == null) ? IntPtr.Zero : ((global::Java.Lang.Object) logLevel).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((logLevel == null) ? IntPtr.Zero : logLevel.Handle);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_xmlString);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("xml.(Lcom/seltavo/enums/LogLevel;Ljava/lang/String;)V", this, __args);
 			} finally {

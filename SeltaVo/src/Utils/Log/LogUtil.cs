@@ -158,9 +158,8 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Debug (global::Java.Lang.Exception message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			// A null exception is passed as IntPtr.Zero, so the Java method receives null. The
-			// cast only selects Throwable's Handle.
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			// A null exception is passed as IntPtr.Zero, so the Java method receives null.
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("d.(Ljava/lang/Exception;)V", __args);
 			// Keeps message reachable until the Java call returns. Without it, the GC may collect
 			// the wrapper right after its Handle is read, which releases the Java reference while
@@ -175,7 +174,7 @@ namespace SeltaVo.Utils.Log {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null object arrives in Java as null. C# picks the most specific overload, so a
 			// string, JSONObject or JSONArray argument goes to its own overload, not this one.
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("d.(Ljava/lang/Object;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -215,7 +214,7 @@ namespace SeltaVo.Utils.Log {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null array passes to Java as null.
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("d.(Lorg/json/JSONArray;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -226,7 +225,7 @@ namespace SeltaVo.Utils.Log {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null object passes to Java as null.
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("d.(Lorg/json/JSONObject;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -304,7 +303,7 @@ namespace SeltaVo.Utils.Log {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null exception passes to Java as null, and KeepAlive below holds the wrapper for
 			// the whole call.
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("e.(Ljava/lang/Exception;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -314,7 +313,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Error (global::Java.Lang.Object message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("e.(Ljava/lang/Object;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -349,7 +348,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Error (global::Org.Json.JSONArray message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("e.(Lorg/json/JSONArray;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -359,7 +358,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Error (global::Org.Json.JSONObject message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("e.(Lorg/json/JSONObject;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -433,7 +432,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Info (global::Java.Lang.Exception message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("i.(Ljava/lang/Exception;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -443,7 +442,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Info (global::Java.Lang.Object message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("i.(Ljava/lang/Object;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -476,7 +475,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Info (global::Org.Json.JSONArray message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("i.(Lorg/json/JSONArray;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -486,7 +485,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Info (global::Org.Json.JSONObject message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("i.(Lorg/json/JSONObject;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -511,7 +510,7 @@ namespace SeltaVo.Utils.Log {
 				// Two slots, in descriptor order: the level first, then the string.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null level passes to Java as null.
-				__args [0] = new JniArgumentValue (logLevel == null ? IntPtr.Zero : ((global::Java.Lang.Object) logLevel).Handle);
+				__args [0] = new JniArgumentValue (logLevel == null ? IntPtr.Zero : logLevel.Handle);
 				__args [1] = new JniArgumentValue (native_jsonString);
 				_members.StaticMethods.InvokeVoidMethod ("json.(Lcom/seltavo/enums/LogLevel;Ljava/lang/String;)V", __args);
 			} finally {
@@ -542,7 +541,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe global::SeltaVo.Utils.Log.LogHelper LogLevel (global::SeltaVo.Enums.LogLevel logLevel)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (logLevel == null ? IntPtr.Zero : ((global::Java.Lang.Object) logLevel).Handle);
+			__args [0] = new JniArgumentValue (logLevel == null ? IntPtr.Zero : logLevel.Handle);
 			// The result is converted before KeepAlive, so logLevel stays reachable for the whole
 			// Java call. The returned LogHelper lets further settings calls chain on it.
 			var __rm = global::Java.Lang.Object.GetObject<global::SeltaVo.Utils.Log.LogHelper> (_members.StaticMethods.InvokeObjectMethod ("logLevel.(Lcom/seltavo/enums/LogLevel;)Lcom/seltavo/utils/log/LogHelper;", __args).Handle, JniHandleOwnership.TransferLocalRef);
@@ -590,7 +589,7 @@ namespace SeltaVo.Utils.Log {
 		public virtual unsafe global::SeltaVo.Utils.Log.LogHelper LogPrinter (global::SeltaVo.Utils.Log.LogPrinter logPrinter)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (logPrinter == null ? IntPtr.Zero : ((global::Java.Lang.Object) logPrinter).Handle);
+			__args [0] = new JniArgumentValue (logPrinter == null ? IntPtr.Zero : logPrinter.Handle);
 			// Unlike every other member, logPrinter is an instance method and is called with this.
 			// For a managed subclass, InvokeVirtualObjectMethod calls the Java method
 			// non-virtually. That way base.LogPrinter inside an override reaches Java instead of
@@ -647,7 +646,7 @@ namespace SeltaVo.Utils.Log {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null class passes to Java as null.
-			__args [0] = new JniArgumentValue (clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+			__args [0] = new JniArgumentValue (clazz == null ? IntPtr.Zero : clazz.Handle);
 			var __rm = global::Java.Lang.Object.GetObject<global::SeltaVo.Utils.Log.LogHelper> (_members.StaticMethods.InvokeObjectMethod ("tag.(Ljava/lang/Class;)Lcom/seltavo/utils/log/LogHelper;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 			global::System.GC.KeepAlive (clazz);
 			return __rm;
@@ -730,7 +729,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Verbose (global::Java.Lang.Exception message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("v.(Ljava/lang/Exception;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -740,7 +739,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Verbose (global::Java.Lang.Object message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("v.(Ljava/lang/Object;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -773,7 +772,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Verbose (global::Org.Json.JSONArray message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("v.(Lorg/json/JSONArray;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -783,7 +782,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Verbose (global::Org.Json.JSONObject message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("v.(Lorg/json/JSONObject;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -857,7 +856,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Warning (global::Java.Lang.Exception message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("w.(Ljava/lang/Exception;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -867,7 +866,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Warning (global::Java.Lang.Object message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("w.(Ljava/lang/Object;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -900,7 +899,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Warning (global::Org.Json.JSONArray message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("w.(Lorg/json/JSONArray;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -910,7 +909,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Warning (global::Org.Json.JSONObject message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("w.(Lorg/json/JSONObject;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -984,7 +983,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Wtf (global::Java.Lang.Exception message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("wtf.(Ljava/lang/Exception;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -994,7 +993,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Wtf (global::Java.Lang.Object message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("wtf.(Ljava/lang/Object;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -1027,7 +1026,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Wtf (global::Org.Json.JSONArray message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("wtf.(Lorg/json/JSONArray;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -1037,7 +1036,7 @@ namespace SeltaVo.Utils.Log {
 		public static unsafe void Wtf (global::Org.Json.JSONObject message)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+			__args [0] = new JniArgumentValue (message == null ? IntPtr.Zero : message.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("wtf.(Lorg/json/JSONObject;)V", __args);
 			global::System.GC.KeepAlive (message);
 		}
@@ -1060,7 +1059,7 @@ namespace SeltaVo.Utils.Log {
 			IntPtr native_jsonString = JNIEnv.NewString (jsonString);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (logLevel == null ? IntPtr.Zero : ((global::Java.Lang.Object) logLevel).Handle);
+				__args [0] = new JniArgumentValue (logLevel == null ? IntPtr.Zero : logLevel.Handle);
 				__args [1] = new JniArgumentValue (native_jsonString);
 				_members.StaticMethods.InvokeVoidMethod ("xml.(Lcom/seltavo/enums/LogLevel;Ljava/lang/String;)V", __args);
 			} finally {

@@ -93,7 +93,7 @@ public class Settings : global::Java.Lang.Object {
 
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		// A null class is passed as a zero handle, which Java receives as null.
-		__args [0] = new JniArgumentValue ((clazz == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+		__args [0] = new JniArgumentValue ((clazz == null) ? IntPtr.Zero : clazz.Handle);
 		JniObjectReference native_cb_result = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Class;)V", this.GetType (), __args);
 		SetHandle (native_cb_result.Handle, JniHandleOwnership.TransferLocalRef);
 		_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Class;)V", this, __args);
@@ -346,7 +346,7 @@ public class Settings : global::Java.Lang.Object {
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null level is passed as a zero handle, which Java receives as null.
-			__args [0] = new JniArgumentValue ((logLevel == null) ? IntPtr.Zero : ((global::Java.Lang.Object) logLevel).Handle);
+			__args [0] = new JniArgumentValue ((logLevel == null) ? IntPtr.Zero : logLevel.Handle);
 			// Chaining relies on this result. When Java returns the same object, GetObject
 			// resolves it to the peer already registered for that handle rather than building a
 			// new wrapper.
@@ -383,7 +383,7 @@ public class Settings : global::Java.Lang.Object {
 		const string __id = "setLogPrinter.(Lcom/seltavo/utils/log/LogPrinter;)Lcom/seltavo/utils/log/Settings;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((logPrinter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) logPrinter).Handle);
+			__args [0] = new JniArgumentValue ((logPrinter == null) ? IntPtr.Zero : logPrinter.Handle);
 			global::SeltaVo.Utils.Log.Settings __result = global::Java.Lang.Object.GetObject<global::SeltaVo.Utils.Log.Settings> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			return __result;
 		} finally {
@@ -543,7 +543,7 @@ public class Settings : global::Java.Lang.Object {
 		const string __id = "setTag.(Ljava/lang/Class;)Lcom/seltavo/utils/log/Settings;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((clazz == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+			__args [0] = new JniArgumentValue ((clazz == null) ? IntPtr.Zero : clazz.Handle);
 			global::SeltaVo.Utils.Log.Settings __result = global::Java.Lang.Object.GetObject<global::SeltaVo.Utils.Log.Settings> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			return __result;
 		} finally {
