@@ -174,14 +174,14 @@ namespace SeltaVo.Builders {
 			const string __id = "remove.(Ljava/lang/String;)Lcom/seltavo/builders/ActivityBuilder;";
 			// A new local reference owned by this method. It is deleted in finally, even when the
 			// Java call throws, so repeated calls do not pile up local references.
-			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (key);
+			IntPtr native_key = global::Android.Runtime.JNIEnv.NewString (key);
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-			__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
+			__args [0] = new global::Java.Interop.JniArgumentValue (native_key);
 			try {
 				global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::SeltaVo.Builders.ActivityBuilder> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_key);
 			}
 		}
 		
@@ -210,9 +210,9 @@ namespace SeltaVo.Builders {
 			// Java.Lang.Object overloads all accept null and none is better, so cast null to the
 			// intended type.
 			const string __id = "set.(Ljava/lang/String;Landroid/os/Parcelable;)Lcom/seltavo/builders/ActivityBuilder;";
-			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (key);
+			IntPtr native_key = global::Android.Runtime.JNIEnv.NewString (key);
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-			__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
+			__args [0] = new global::Java.Interop.JniArgumentValue (native_key);
 			// value is passed by its existing handle, so only the key string is deleted below.
 			// KeepAlive holds value until the call ends.
 			__args [1] = new global::Java.Interop.JniArgumentValue ((value == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
@@ -220,7 +220,7 @@ namespace SeltaVo.Builders {
 				global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::SeltaVo.Builders.ActivityBuilder> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_key);
 				global::System.GC.KeepAlive (value);
 			}
 		}
@@ -254,23 +254,23 @@ namespace SeltaVo.Builders {
 		public virtual unsafe global::SeltaVo.Builders.ActivityBuilder Set (string key, global::Android.OS.IParcelable[] value)
 		{
 			const string __id = "set.(Ljava/lang/String;[Landroid/os/Parcelable;)Lcom/seltavo/builders/ActivityBuilder;";
-			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (key);
+			IntPtr native_key = global::Android.Runtime.JNIEnv.NewString (key);
 			// The managed array goes to Java as a separate Java array held by a new local
 			// reference.
-			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewArray (value);
+			IntPtr native_value = global::Android.Runtime.JNIEnv.NewArray (value);
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-			__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-			__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
+			__args [0] = new global::Java.Interop.JniArgumentValue (native_key);
+			__args [1] = new global::Java.Interop.JniArgumentValue (native_value);
 			try {
 				global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::SeltaVo.Builders.ActivityBuilder> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_key);
 				if (value != null) {
 					// Copies back any element changes Java made, then frees the Java array. Only a
 					// non-null value has a Java array to copy back and release.
-					global::Android.Runtime.JNIEnv.CopyArray (native_p1, value);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+					global::Android.Runtime.JNIEnv.CopyArray (native_value, value);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
 				global::System.GC.KeepAlive (value);
 			}
@@ -301,20 +301,20 @@ namespace SeltaVo.Builders {
 		public virtual unsafe global::SeltaVo.Builders.ActivityBuilder Set (string key, global::System.Collections.IList value)
 		{
 			const string __id = "set.(Ljava/lang/String;Ljava/util/ArrayList;)Lcom/seltavo/builders/ActivityBuilder;";
-			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (key);
+			IntPtr native_key = global::Android.Runtime.JNIEnv.NewString (key);
 			// The Java signature takes an ArrayList whose elements extend Parcelable. The managed
 			// IList does not check its element types, so other elements are not rejected here. The
 			// new local reference is freed in finally.
-			IntPtr native_p1 = global::Android.Runtime.JavaList.ToLocalJniHandle (value);
+			IntPtr native_value = global::Android.Runtime.JavaList.ToLocalJniHandle (value);
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-			__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-			__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
+			__args [0] = new global::Java.Interop.JniArgumentValue (native_key);
+			__args [1] = new global::Java.Interop.JniArgumentValue (native_value);
 			try {
 				global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::SeltaVo.Builders.ActivityBuilder> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_key);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				global::System.GC.KeepAlive (value);
 			}
 		}
@@ -344,20 +344,20 @@ namespace SeltaVo.Builders {
 		public virtual unsafe global::SeltaVo.Builders.ActivityBuilder Set (string key, global::Java.Lang.Object value)
 		{
 			const string __id = "set.(Ljava/lang/String;Ljava/io/Serializable;)Lcom/seltavo/builders/ActivityBuilder;";
-			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (key);
+			IntPtr native_key = global::Android.Runtime.JNIEnv.NewString (key);
 			// The Java method expects java.io.Serializable, but the Java.Lang.Object parameter
 			// lets any Java object through unchecked. The new local reference is deleted in
 			// finally along with the key.
-			IntPtr native_p1 = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
+			IntPtr native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-			__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-			__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
+			__args [0] = new global::Java.Interop.JniArgumentValue (native_key);
+			__args [1] = new global::Java.Interop.JniArgumentValue (native_value);
 			try {
 				global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::SeltaVo.Builders.ActivityBuilder> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_key);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				global::System.GC.KeepAlive (value);
 			}
 		}

@@ -65,21 +65,21 @@ namespace SeltaVo.Helpers
 		}
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.helpers']/class[@name='BuildConfig']/field[@name='APPLICATION_ID']"
 		[Register ("APPLICATION_ID")]
-		public const string ApplicationId = (string) "com.seltavo.helpers";
+		public const string ApplicationId = "com.seltavo.helpers";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.helpers']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.helpers']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.helpers']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 		[Register ("FLAVOR")]
-		public const string Flavor = (string) "";
+		public const string Flavor = "";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.helpers']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 		[Register ("VERSION_CODE")]
-		public const int VersionCode = (int) 1;
+		public const int VersionCode = 1;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.helpers']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 		[Register ("VERSION_NAME")]
-		public const string VersionName = (string) "0.9.5";
+		public const string VersionName = "0.9.5";
 	}
 }

@@ -9,43 +9,43 @@ namespace SeltaVo.Utils.Etc {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.utils.etc']/class[@name='PackageUtil']/field[@name='FACEBOOK']"
 		[Register ("FACEBOOK")]
-		public const string Facebook = (string) "com.facebook.katana";
+		public const string Facebook = "com.facebook.katana";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.utils.etc']/class[@name='PackageUtil']/field[@name='FANCY']"
 		[Register ("FANCY")]
-		public const string Fancy = (string) "com.thefancy.app";
+		public const string Fancy = "com.thefancy.app";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.utils.etc']/class[@name='PackageUtil']/field[@name='FLIPBOARD']"
 		[Register ("FLIPBOARD")]
-		public const string Flipboard = (string) "flipboard.app";
+		public const string Flipboard = "flipboard.app";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.utils.etc']/class[@name='PackageUtil']/field[@name='GMAIL']"
 		[Register ("GMAIL")]
-		public const string Gmail = (string) "com.google.android.gm";
+		public const string Gmail = "com.google.android.gm";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.utils.etc']/class[@name='PackageUtil']/field[@name='GOOGLE_PLUS']"
 		[Register ("GOOGLE_PLUS")]
-		public const string GooglePlus = (string) "com.google.android.apps.plus";
+		public const string GooglePlus = "com.google.android.apps.plus";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.utils.etc']/class[@name='PackageUtil']/field[@name='KAKAOSTORY']"
 		[Register ("KAKAOSTORY")]
-		public const string Kakaostory = (string) "com.kakao.story";
+		public const string Kakaostory = "com.kakao.story";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.utils.etc']/class[@name='PackageUtil']/field[@name='KAKAOTALK']"
 		[Register ("KAKAOTALK")]
-		public const string Kakaotalk = (string) "com.kakao.talk";
+		public const string Kakaotalk = "com.kakao.talk";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.utils.etc']/class[@name='PackageUtil']/field[@name='PINTEREST']"
 		[Register ("PINTEREST")]
-		public const string Pinterest = (string) "com.pinterest";
+		public const string Pinterest = "com.pinterest";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.utils.etc']/class[@name='PackageUtil']/field[@name='TUMBLR']"
 		[Register ("TUMBLR")]
-		public const string Tumblr = (string) "com.tumblr";
+		public const string Tumblr = "com.tumblr";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltavo.utils.etc']/class[@name='PackageUtil']/field[@name='TWITTER']"
 		[Register ("TWITTER")]
-		public const string Twitter = (string) "com.twitter.android";
+		public const string Twitter = "com.twitter.android";
 
 		/// <summary>
 		/// Member table for PackageUtil. The constants above are compile-time strings and never

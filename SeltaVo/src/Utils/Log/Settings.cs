@@ -59,10 +59,10 @@ public class Settings : global::Java.Lang.Object {
 		// GetType() rather than typeof(Settings), so a managed subclass gets an instance of its
 		// own Java wrapper class, and that class routes overridden getters and setters back into
 		// C#.
-		JniObjectReference native_cb_result = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+		JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 		// TransferLocalRef makes this wrapper own the new reference and releases the local one, so
-		// native_cb_result must not be used after this call.
-		SetHandle (native_cb_result.Handle, JniHandleOwnership.TransferLocalRef);
+		// __r must not be used after this call.
+		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 		// Must follow SetHandle, because it completes construction against the handle this
 		// instance now holds.
 		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
@@ -79,8 +79,8 @@ public class Settings : global::Java.Lang.Object {
 		// pointer must not be kept.
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (tagRes);
-		JniObjectReference native_cb_result = _members.InstanceMethods.StartCreateInstance ("(I)V", this.GetType (), __args);
-		SetHandle (native_cb_result.Handle, JniHandleOwnership.TransferLocalRef);
+		JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(I)V", this.GetType (), __args);
+		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 		_members.InstanceMethods.FinishCreateInstance ("(I)V", this, __args);
 	}
 
@@ -94,8 +94,8 @@ public class Settings : global::Java.Lang.Object {
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		// A null class is passed as a zero handle, which Java receives as null.
 		__args [0] = new JniArgumentValue ((clazz == null) ? IntPtr.Zero : clazz.Handle);
-		JniObjectReference native_cb_result = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Class;)V", this.GetType (), __args);
-		SetHandle (native_cb_result.Handle, JniHandleOwnership.TransferLocalRef);
+		JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Class;)V", this.GetType (), __args);
+		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 		_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Class;)V", this, __args);
 		// Keeps the managed Class wrapper reachable until the Java constructor has returned. Only
 		// its raw handle was passed, and a finalized wrapper could release that reference
@@ -114,8 +114,8 @@ public class Settings : global::Java.Lang.Object {
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_tag);
-			JniObjectReference native_cb_result = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", this.GetType (), __args);
-			SetHandle (native_cb_result.Handle, JniHandleOwnership.TransferLocalRef);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", this.GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
 		} finally {
 			// Released in finally so a throwing constructor does not leak a slot in the JNI local
